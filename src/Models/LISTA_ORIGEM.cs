@@ -1,0 +1,13 @@
+namespace quaroNix.Models
+{
+    /// <summary>
+    /// Code list for product origin; SIMPLES is an int flag for the simplified regime.
+    /// </summary>
+    public class LISTA_ORIGEM
+    {
+        public string Id       { get; set; }
+        public string CODIGO   { get; set; }
+        public string DESCRICAO { get; set; }
+        public int    SIMPLES   { get; set; }
+    }
+}
