@@ -106,7 +106,7 @@ namespace quaroNix
                 string resultContent = result.Content.ReadAsStringAsync().Result;
                 // Accents are stripped from the whole JSON text before parsing, so names come back
                 // unaccented.
-                resultContent = Class_Rotinas.RemoverAcentos(resultContent);
+                resultContent = Class_Rotinas.RemoverAcentuacao(resultContent);
                 if (!string.IsNullOrEmpty(resultContent))
                 {
                     dadosCNPJ = JsonConvert.DeserializeObject<Class_CNPJ>(resultContent);

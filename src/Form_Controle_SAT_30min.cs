@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using System.Data.OleDb;
-using System.Data.SQLite;
 using System.IO.Ports;
 
 using System.Security.Cryptography.X509Certificates;
@@ -13,8 +12,6 @@ using System.Net.Mail;
 using System.Net.Mime;
 using System.Net.WebSockets;
 
-using MessagingToolkit.QRCode;
-using MessagingToolkit.QRCode.Codec;
 
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
 using System.Net.Cache;
-using Ionic.Zip;
 using Newtonsoft.Json;
 using System.Data.OleDb;
 using quaroNix.Models;

@@ -1,5 +1,4 @@
 using ACBrLib.NFe;
-using ExcelLibrary.BinaryFileFormat;
 using quaroNix.Helpers;
 using quaroNix.Models;
 using Microsoft.VisualBasic;
@@ -472,19 +471,6 @@ namespace quaroNix
             }
             // Reached only when all nine inserts returned true.
             lbl_info.Text = "IMPOSTOS COMUNS TRANSFERIDOS SEM ERROS";
-        }
-
-        /// <summary>
-        /// Designer-pattern dispose. The components container is released only when disposing is
-        /// true, and the base Form releases its controls and handle in either case.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
     }

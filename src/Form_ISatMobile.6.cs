@@ -1,9 +1,6 @@
-using DevExpress.Data;
 using DevExpress.XtraEditors;
-using ExcelLibrary.BinaryDrawingFormat;
 using quaroNix.Helpers;
 using quaroNix.Models;
-using Ionic.Zip;
 using Microsoft.CSharp.RuntimeBinder;
 using System;
 using System.Collections.Generic;

@@ -14,7 +14,6 @@ using System.Data.OleDb;
 using quaroNix.Helpers;
 using quaroNix.Models;
 using System.Windows.Forms;
-using quaroNix.Classes;
 
 namespace quaroNix
 {

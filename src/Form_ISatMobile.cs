@@ -34,56 +34,6 @@ namespace quaroNix
         public const byte CUPOM_NFE = 2;
         public const byte CUPOM_NAOFISCAL = 3;
 
-        private IContainer components;
-        private MaskedTextBox tx_cnpj;
-        private Label label17;
-        private MaskedTextBox tx_cpf;
-        private Label label6;
-        private Button butt_sair;
-        private CheckBox ck_tab_cartoes;
-        private Label label1;
-        private Label label2;
-        private Button butt_importar;
-        private Button butt_exportar;
-        private CheckBox ck_tab_cest;
-        private CheckBox ck_tab_cfop;
-        private CheckBox ck_tab_comandas;
-        private CheckBox ck_tab_combustivel;
-        private CheckBox ck_tab_convenio;
-        private CheckBox ck_tab_fornecedor;
-        private CheckBox ck_tab_fornecedor_do_prod;
-        private CheckBox ck_tab_grade_familias;
-        private CheckBox ck_tab_ibge;
-        private CheckBox ck_tab_ibpt;
-        private CheckBox ck_tab_msg;
-        private CheckBox ck_tab_ncm;
-        private CheckBox ck_operadores;
-        private CheckBox ck_tab_prd_indice_tec;
-        private CheckBox ck_tab_produtos;
-        private CheckBox ck_tab_setor;
-        private CheckBox ck_tab_tamanho;
-        private CheckBox ck_tab_tipo_unidade;
-        private CheckBox ck_tab_vendedor;
-        private Button butt_marcar_todos;
-        private Button butt_desmarcar_todos;
-        private ProgressBar progressBar_total;
-        private ProgressBar progressBar_tabela;
-        private Label lbl_info;
-        private Label label3;
-        private TextBox tx_loja;
-        private CheckBox ck_log_caixa;
-        private CheckBox ck_log_produtos;
-        private Label label4;
-        private CheckBox ck_danfes;
-        private CheckBox ck_tab_parametros;
-        private CheckBox ck_tab_senhas;
-        private Label lbl_validade;
-        private CheckBox ck_tab_credenciadora_cartao;
-        private CheckBox ck_tab_clientes_avulsos;
-        private Label label5;
-        private Label label7;
-        private Button butt_impostos_Comum;
-
         /// <summary>
         /// This stopwatch is not started or read anywhere in this handler.
         /// </summary>

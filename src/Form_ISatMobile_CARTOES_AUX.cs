@@ -546,6 +546,8 @@ namespace quaroNix
             this.text_codigo.TabIndex = 63;
             this.text_codigo.Enter += new System.EventHandler(this.text_codigo_Enter);
             this.text_codigo.Leave += new System.EventHandler(this.text_codigo_Leave);
+            this.text_codigo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.text_codigo_KeyPress);
+            this.text_codigo.KeyUp += new System.Windows.Forms.KeyEventHandler(this.text_codigo_KeyUp);
             // 
             // label1
             // 
@@ -568,6 +570,8 @@ namespace quaroNix
             this.text_cartao.TabIndex = 64;
             this.text_cartao.Enter += new System.EventHandler(this.text_setor_Enter);
             this.text_cartao.Leave += new System.EventHandler(this.text_setor_Leave);
+            this.text_cartao.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.text_setor_KeyPress);
+            this.text_cartao.KeyUp += new System.Windows.Forms.KeyEventHandler(this.text_setor_KeyUp);
             // 
             // lbl_codigo_cred
             // 

@@ -3,27 +3,14 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using System.Drawing;
-using quaroNix.SAT;
 using quaroNix.Relatorios;
 using System.Data.OleDb;
 using System.Data;
 using System.Reflection;
-using quaroNix.Classes;
-using quaroNix.ConfigPDV;
-using quaroNix.Clientes;
-using quaroNix.Produtos;
 using System.IO;
-using quaroNix.Cartoes;
 using FTD2XX_NET;
-using quaroNix.EntradaProdutos;
-using QUARONIX;
-using quaroNix.FortesBemafe;
 using System.Xml.XPath;
-using quaroNix.retaguarda;
 using System.Net;
-using quaroNix._NFCE;
-using quaroNix.SAT.RESOLVER;
-using quaroNix.SAT_NFCE;
 
 namespace quaroNix
 {

@@ -2,9 +2,8 @@ using System;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.IO.Ports;
-using System.Management;
+using velmeTix;
 using System.Data.OleDb;
-using System.Management.Instrumentation;
 using System.Threading.Tasks;
 using System.Net;
 
@@ -676,7 +675,7 @@ namespace quaroNix
 
             // This call sets LICENCA_VALIDADA, DATA_INSTALACAO, DATA_VALIDADE and STATUS_iLOCK,
             // which are read below.
-            Boolean result = iL.Verifica_Licenciamento(out Retorno);
+            iL.Verifica_Licenciamento(out Retorno);
 
             if (Variaveis_Globais.LICENCA_VALIDADA)
             {
@@ -846,7 +845,7 @@ namespace quaroNix
         {
             Class_Licenca iL = new Class_Licenca();
             String Retorno = "";
-            Boolean result = iL.Verifica_Licenciamento(out Retorno);
+            iL.Verifica_Licenciamento(out Retorno);
             // "NAO_CONECTADO" from the license check means no license device is present. The user
             // is told before being asked for the master password.
             if (Retorno == "NAO_CONECTADO")

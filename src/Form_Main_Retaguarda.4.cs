@@ -6,13 +6,7 @@ using Newtonsoft.Json;
 using System.Xml;
 using System.Xml.Schema;
 using System.Net.Sockets;
-using MimeKit;
-using MailKit.Net.Smtp;
-using quaroNix.MDFe;
-using quaroNix.BPE;
 using quaroNix.Retorma_Tributaria;
-using quaroNix.BPEe;
-using Modelo;
 
 namespace quaroNix
 {
@@ -308,13 +302,7 @@ namespace quaroNix
             GC.Collect();
         }
 
-        private void Form_Main_Retaguarda_Resize(object sender, EventArgs e)
-        {
-            Int32 Altura = this.Height;
-            // Keeps the picture 250 px above the bottom edge of the window. Height includes the
-            // title bar and borders, so a 768 px tall window puts it at y = 518.
-            picture_nfce.Location = new Point(10, Altura - 250); // Coloca aqui nova calculo por causa da altura da tela
-        }
+
 
         private void configuraCredenciadorasDeCartõesParaMostrarNoFrenteDeCaixa_Click(object sender, EventArgs e)
         {
@@ -742,18 +730,7 @@ namespace quaroNix
             GC.Collect();
         }
 
-        /// <summary>
-        /// Standard designer disposal. The components container is disposed only on an explicit
-        /// Dispose call, and a finalizer-driven call goes straight to the base class.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
+
 
     }
 }

@@ -5,67 +5,48 @@ using System.Net.Sockets;
 using System.Drawing.Imaging;
 using System.Runtime.InteropServices; // para DLL
 using System.Windows.Forms;
-using System.Windows.Media.Media3D;
 using System.Media;
 using System.Security.Policy;
 using FTD2XX_NET;
 using System.Data.OleDb;
-using System.Management;
 using System.Drawing.Drawing2D;
 
 using Newtonsoft.Json;
 
 using ACBrLib.NFe;
 using System.Xml.Serialization;
-using System.Security.Cryptography.Xml;
 
-using System.Web.Security;
 using System.Security.Cryptography.X509Certificates;
 
 
 using System.Security.Cryptography;   // para RIJNDael
-using System.Web;
 using System.Windows;
 
 
 
-using System.Printing; // FORMAR IMPRESSORAS
 
 using Microsoft.Win32; // registro do windows
-using System.Windows.Controls;
 
 using System.Drawing.Printing;
 
 
-using DevExpress.Xpo;
-using DevExpress.Data;
-using DevExpress.Data.Filtering;
-using DevExpress.Xpf.Core;
 using System.ComponentModel.Design;
 
 
 
 using ACBrLib.Sat;
-using MailKit.Net.Smtp;
-using MailKit.Security;
-using MimeKit;
 using System.Data.SqlTypes;
-using MessagingToolkit.QRCode.Codec.Reader.Decoder.Demodulation;
 using System.Data.SqlClient;
 using System.Drawing.Text;
 
 using System.Net.Http;
 
 
-using ExcelLibrary.SpreadSheet;
 using System.Security.Cryptography.X509Certificates;
 
 using DevExpress.XtraPrinting;
 
-using Org.BouncyCastle.Utilities;
-using Ionic.Zip;
 using DevExpress.Utils;
-using Org.BouncyCastle.Cms;
 
 namespace quaroNix
 {
@@ -103,7 +84,7 @@ namespace quaroNix
         /// </summary>
         bool falhou_xml = false;
 
-        private System.ComponentModel.IContainer components;
+
         /// <summary>
         /// Designer-managed controls, assigned in InitializeComponent. Status labels such as
         /// toolStripStatusLabel_operador, toolStripStatusLabel_banco_dados and toolStrip_IP hold

@@ -1,4 +1,3 @@
-using DevExpress.Data.Browsing.Design;
 using System;
 using System.Windows.Forms;
 

@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using System.IO;                     // for file and directory work
-using ExcelLibrary;
 using System.Xml.Serialization;
 namespace quaroNix
 {

@@ -10,10 +10,8 @@ using System.Resources;
 using System.Net.Sockets;
 using Newtonsoft.Json;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraRichEdit;
 using DevExpress.XtraEditors;
 using ACBrLib.Core.DFe;
-using ACBrLib.Core.NFCom;
 using System.Net.Http;
 
 namespace quaroNix

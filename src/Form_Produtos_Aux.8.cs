@@ -1,4 +1,5 @@
 using quaroNix.Retorma_Tributaria;
+using velmeTix;
 using System;
 using System.Data;
 using System.Data.OleDb;

@@ -8,6 +8,19 @@ namespace quaroNix
 {
 	public partial class Form_Produtos_Aux : Form
 	{
+		private Form_Produtos m_parent;
+		private System.Data.DataRow ROW_SELECIONADA;
+		private decimal UNITARIO, UNITARIO_ANTIGO, CUSTO, SALDO_ATUAL, SALDO_NOVO;
+		private bool PRIMEIRA_VEZ;
+		private velmeTix.TAB_SO_IMPOSTOS impostos = new velmeTix.TAB_SO_IMPOSTOS();
+
+		public Form_Produtos_Aux(Form_Produtos frm1, System.Data.DataRow rw)
+		{
+			m_parent = frm1;
+			ROW_SELECIONADA = rw;
+			InitializeComponent();
+		}
+
 		/// <summary>
 		/// Runs once per open. Form Tag selects the mode: "INCLUIR" adds, "CLONAR" copies
 		/// ROW_SELECIONADA into a new code, "ALTERAR" edits ROW_SELECIONADA; any other tag falls

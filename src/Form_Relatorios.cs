@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using quaroNix.Configura;
 using quaroNix.Relatorios;
 using quaroNix.Rel_Dataset;
 

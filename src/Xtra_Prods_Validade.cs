@@ -10,7 +10,7 @@ using DevExpress.XtraReports.UI;
 
 #endregion
 
-namespace quaroNix
+namespace quaroNix.Relatorios
 {
     /// <summary>
     /// Designer-built report: rows from TAB_PRODUTOS are grouped by SETOR in ascending order, with

@@ -1,4 +1,3 @@
-using iFox_NFe.Classes;
 using quaroNix.Forms;
 using quaroNix.Models;
 using quaroNix.Properties;

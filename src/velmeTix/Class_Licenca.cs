@@ -2,6 +2,7 @@ using System;
 using Microsoft.Win32;
 using System.Windows.Forms;
 using FTD2XX_NET;
+using quaroNix;
 namespace velmeTix {
     public class Class_Licenca {
 

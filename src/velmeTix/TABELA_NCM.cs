@@ -1,7 +1,4 @@
-using ExcelLibrary.SpreadSheet;
 using System.Windows.Forms;
-using ExcelLibrary;
-using ExcelLibrary.CompoundDocumentFormat;
 using Newtonsoft.Json;
 namespace velmeTix {
     public class TABELA_NCM {

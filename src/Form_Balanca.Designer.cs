@@ -1,0 +1,79 @@
+namespace quaroNix
+{
+    partial class Form_Balanca
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.label1 = new System.Windows.Forms.Label();
+            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.butt_gerar = new System.Windows.Forms.Button();
+            this.butt_sair = new System.Windows.Forms.Button();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            this.SuspendLayout();
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(12, 15);
+            this.label1.Name = "label1";
+            this.label1.Text = "Produtos de balança";
+            this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.AllowUserToDeleteRows = false;
+            this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView1.Location = new System.Drawing.Point(12, 35);
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.ReadOnly = true;
+            this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dataGridView1.Size = new System.Drawing.Size(596, 330);
+            this.dataGridView1.TabIndex = 1;
+            this.butt_gerar.Location = new System.Drawing.Point(12, 378);
+            this.butt_gerar.Name = "butt_gerar";
+            this.butt_gerar.Size = new System.Drawing.Size(160, 30);
+            this.butt_gerar.TabIndex = 2;
+            this.butt_gerar.Text = "&Gerar arquivo";
+            this.butt_gerar.UseVisualStyleBackColor = true;
+            this.butt_gerar.Click += new System.EventHandler(this.butt_gerar_Click);
+            this.butt_sair.Location = new System.Drawing.Point(488, 378);
+            this.butt_sair.Name = "butt_sair";
+            this.butt_sair.Size = new System.Drawing.Size(120, 30);
+            this.butt_sair.TabIndex = 3;
+            this.butt_sair.Text = "&Sair";
+            this.butt_sair.UseVisualStyleBackColor = true;
+            this.butt_sair.Click += new System.EventHandler(this.butt_sair_Click);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(620, 420);
+            this.Controls.Add(this.butt_sair);
+            this.Controls.Add(this.butt_gerar);
+            this.Controls.Add(this.dataGridView1);
+            this.Controls.Add(this.label1);
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "Form_Balanca";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Arquivos para Balança";
+            this.Load += new System.EventHandler(this.Form_Balanca_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.DataGridView dataGridView1;
+        private System.Windows.Forms.Button butt_gerar;
+        private System.Windows.Forms.Button butt_sair;
+    }
+}

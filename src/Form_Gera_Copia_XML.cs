@@ -1,0 +1,18 @@
+using System;
+using System.Windows.Forms;
+
+namespace quaroNix
+{
+    public partial class Form_Gera_Copia_XML : Form
+    {
+        public Form_Gera_Copia_XML()
+        {
+            InitializeComponent();
+        }
+
+        private void butt_sair_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}

@@ -1,0 +1,145 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using FirebirdSql.Data.FirebirdClient;
+using quaroNix;
+
+namespace quaroNix.Tests
+{
+    // A fresh QUARONIX.FDB from db/QUARONIX.sql on the Firebird server that scripts/firebird.sh starts,
+    // and a fresh working folder (config.ini) for the program.
+    public static class Banco
+    {
+        public static string Novo()
+        {
+            string pasta = Path.Combine(Path.GetTempPath(), "quaronix-tests", Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(pasta);
+            Environment.CurrentDirectory = pasta;
+            string arquivo = Path.Combine("/var/lib/firebird/3.0/data", "T" + Path.GetFileName(pasta) + ".FDB");
+            string cs = "DataSource=localhost;Database=" + arquivo + ";User=SYSDBA;Password=masterkey;Charset=UTF8";
+            FbConnection.CreateDatabase(cs, 16384, false, true);
+            string schema = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "QUARONIX.sql"));
+            using (FbConnection conn = new FbConnection(cs))
+            {
+                conn.Open();
+                foreach (string sql in schema.Split(new[] { ";\n", ";\r\n" }, StringSplitOptions.RemoveEmptyEntries))
+                    if (sql.Split('\n').Any(l => l.Trim() != "" && !l.Trim().StartsWith("--")))
+                        new FbCommand(sql, conn).ExecuteNonQuery();
+            }
+            Variaveis_Globais.BANCO_DE_DADOS = arquivo;
+            Variaveis_Globais.NOME_SERVIDOR = "localhost";
+            Variaveis_Globais.LOCAL_REMOTO = "LOCAL";
+            return arquivo;
+        }
+
+        public static object Valor(string sql)
+        {
+            using (FbConnection conn = new FbConnection("DataSource=localhost;Database=" + Variaveis_Globais.BANCO_DE_DADOS + ";User=SYSDBA;Password=masterkey;Charset=UTF8"))
+            {
+                conn.Open();
+                return new FbCommand(sql, conn).ExecuteScalar();
+            }
+        }
+
+        public static void Executa(string sql)
+        {
+            using (FbConnection conn = new FbConnection("DataSource=localhost;Database=" + Variaveis_Globais.BANCO_DE_DADOS + ";User=SYSDBA;Password=masterkey;Charset=UTF8"))
+            {
+                conn.Open();
+                new FbCommand(sql, conn).ExecuteNonQuery();
+            }
+        }
+    }
+
+    // Runs the program's windows on a thread with a message loop and answers each dialog as a user would:
+    // each answer in turn waits for the window it expects (the newest open one), acts on it and returns true.
+    public static class Tela
+    {
+        public static List<string> Mensagens = new List<string>();
+
+        public static void Roda(Action inicio, params Func<Form, bool>[] respostas)
+        {
+            Exception erro = null;
+            Thread t = new Thread(() =>
+            {
+                Queue<Func<Form, bool>> fila = new Queue<Func<Form, bool>>(respostas);
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+                DateTime limite = DateTime.Now.AddSeconds(60);
+                timer.Tick += (s, e) =>
+                {
+                    Form topo = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                    if (topo != null && topo.GetType().Name == "MessageBoxForm")
+                    {
+                        string texto = (string)Campo(topo, "msgbox_text");
+                        if (!Mensagens.Contains(texto)) Mensagens.Add(texto);
+                    }
+                    try
+                    {
+                        if (fila.Count > 0 && topo != null && fila.Peek()(topo)) fila.Dequeue();
+                    }
+                    catch (Exception ex) { erro = ex; fila.Clear(); }
+                    if ((fila.Count == 0 || DateTime.Now > limite) && !Application.OpenForms.Cast<Form>().Any(f => f.Modal))
+                    {
+                        if (fila.Count > 0) erro = new TimeoutException("janela esperada não apareceu: restam " + fila.Count + " respostas; topo = " + topo?.Name + " " + topo?.Text);
+                        timer.Stop();
+                        foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+                        Application.ExitThread();
+                    }
+                };
+                timer.Start();
+                inicio();
+                Application.Run();
+            });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            t.Join();
+            if (erro != null) throw new Exception("Tela.Roda", erro);
+        }
+
+        public static object Campo(object o, string nome)
+        {
+            for (Type tipo = o.GetType(); tipo != null; tipo = tipo.BaseType)
+            {
+                FieldInfo f = tipo.GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, nome);
+        }
+
+        // Answers a message box whose text contains 'texto' with the button 'botao' (Yes, No, OK).
+        public static Func<Form, bool> Mensagem(string texto, string botao = "OK")
+        {
+            return f => f.GetType().Name == "MessageBoxForm" && ((string)Campo(f, "msgbox_text")).Contains(texto) && Clica(f, botao);
+        }
+
+        // Acts on the window of type T (its controls by their field names) when it is the newest one.
+        public static Func<Form, bool> Em<T>(Action<T> acao) where T : Form
+        {
+            return f => { if (!(f is T)) return false; acao((T)f); return true; };
+        }
+
+        public static bool Clica(Control pai, string texto)
+        {
+            foreach (Control c in pai.Controls)
+            {
+                if (c is Button b && b.Text.Replace("&", "") == texto) { b.PerformClick(); return true; }
+                if (Clica(c, texto)) return true;
+            }
+            return false;
+        }
+
+        public static void Digita(Form f, string campo, string texto)
+        {
+            ((Control)Campo(f, campo)).Text = texto;
+        }
+
+        public static void Botao(Form f, string campo)
+        {
+            ((Button)Campo(f, campo)).PerformClick();
+        }
+    }
+}
