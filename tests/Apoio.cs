@@ -20,7 +20,7 @@ namespace quaroNix.Tests
             Directory.CreateDirectory(pasta);
             Environment.CurrentDirectory = pasta;
             string arquivo = Path.Combine("/var/lib/firebird/3.0/data", "T" + Path.GetFileName(pasta) + ".FDB");
-            string cs = "DataSource=localhost;Database=" + arquivo + ";User=SYSDBA;Password=masterkey;Charset=UTF8";
+            string cs = "DataSource=localhost;Database=" + arquivo + ";User=SYSDBA;Password=masterkey;Charset=UTF8;Pooling=false";
             FbConnection.CreateDatabase(cs, 16384, false, true);
             string schema = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "QUARONIX.sql"));
             using (FbConnection conn = new FbConnection(cs))
@@ -38,7 +38,7 @@ namespace quaroNix.Tests
 
         public static object Valor(string sql)
         {
-            using (FbConnection conn = new FbConnection("DataSource=localhost;Database=" + Variaveis_Globais.BANCO_DE_DADOS + ";User=SYSDBA;Password=masterkey;Charset=UTF8"))
+            using (FbConnection conn = new FbConnection("DataSource=localhost;Database=" + Variaveis_Globais.BANCO_DE_DADOS + ";User=SYSDBA;Password=masterkey;Charset=UTF8;Pooling=false"))
             {
                 conn.Open();
                 return new FbCommand(sql, conn).ExecuteScalar();
@@ -47,7 +47,7 @@ namespace quaroNix.Tests
 
         public static void Executa(string sql)
         {
-            using (FbConnection conn = new FbConnection("DataSource=localhost;Database=" + Variaveis_Globais.BANCO_DE_DADOS + ";User=SYSDBA;Password=masterkey;Charset=UTF8"))
+            using (FbConnection conn = new FbConnection("DataSource=localhost;Database=" + Variaveis_Globais.BANCO_DE_DADOS + ";User=SYSDBA;Password=masterkey;Charset=UTF8;Pooling=false"))
             {
                 conn.Open();
                 new FbCommand(sql, conn).ExecuteNonQuery();
@@ -57,6 +57,7 @@ namespace quaroNix.Tests
 
     // Runs the program's windows on a thread with a message loop and answers each dialog as a user would:
     // each answer in turn waits for the window it expects (the newest open one), acts on it and returns true.
+    // TELA_TRACE=1 prints each window that comes to the top.
     public static class Tela
     {
         public static List<string> Mensagens = new List<string>();
@@ -72,6 +73,7 @@ namespace quaroNix.Tests
                 timer.Tick += (s, e) =>
                 {
                     Form topo = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                    if (Environment.GetEnvironmentVariable("TELA_TRACE") != null) Console.Error.WriteLine("topo: " + topo?.GetType().Name + " " + topo?.Text + " " + (topo != null && topo.GetType().Name == "MessageBoxForm" ? Campo(topo, "msgbox_text") : ""));
                     if (topo != null && topo.GetType().Name == "MessageBoxForm")
                     {
                         string texto = (string)Campo(topo, "msgbox_text");
@@ -126,7 +128,7 @@ namespace quaroNix.Tests
         {
             foreach (Control c in pai.Controls)
             {
-                if (c is Button b && b.Text.Replace("&", "") == texto) { b.PerformClick(); return true; }
+                if (c is Button b && b.Text.Replace("&", "") == texto) { b.BeginInvoke((Action)b.PerformClick); return true; }
                 if (Clica(c, texto)) return true;
             }
             return false;
@@ -139,7 +141,9 @@ namespace quaroNix.Tests
 
         public static void Botao(Form f, string campo)
         {
-            ((Button)Campo(f, campo)).PerformClick();
+            // posted, so that a dialog the click opens runs outside the timer's tick
+            Button b = (Button)Campo(f, campo);
+            b.BeginInvoke((Action)b.PerformClick);
         }
     }
 }

@@ -37,7 +37,7 @@ namespace System.Data.OleDb
                 if ((o.Provider ?? "").IndexOf("Jet", StringComparison.OrdinalIgnoreCase) >= 0) throw new NotSupportedException("Provider não suportado: " + o.Provider);
                 string ds = o.DataSource ?? ""; int i = ds.IndexOf(':'); if (i == 1) i = -1;
                 string h = i > 0 ? ds.Substring(0, i) : "localhost"; int j = h.IndexOf('/');
-                var f = new FbConnectionStringBuilder { DataSource = j < 0 ? h : h.Substring(0, j), Database = ds.Substring(i + 1), UserID = o.G("User ID"), Password = o.G("Password"), Charset = o.G("ctype") ?? "UTF8", Dialect = 3 };
+                var f = new FbConnectionStringBuilder { DataSource = j < 0 ? h : h.Substring(0, j), Database = ds.Substring(i + 1), UserID = o.G("User ID"), Password = o.G("Password"), Charset = o.G("ctype") ?? "UTF8", Dialect = 3, Pooling = false };
                 if (j > 0) f.Port = int.Parse(h.Substring(j + 1));
                 return fb = new FbConnection(f.ToString());
             }
