@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace quaroNix
 {
-    partial class AboutBox : Form
+    public partial class AboutBox : Form
     {
         public AboutBox()
         {

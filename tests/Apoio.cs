@@ -14,6 +14,8 @@ namespace quaroNix.Tests
     // and a fresh working folder (config.ini) for the program.
     public static class Banco
     {
+        public static string Arquivo;
+
         public static string Novo()
         {
             string pasta = Path.Combine(Path.GetTempPath(), "quaronix-tests", Guid.NewGuid().ToString("N"));
@@ -30,7 +32,7 @@ namespace quaroNix.Tests
                     if (sql.Split('\n').Any(l => l.Trim() != "" && !l.Trim().StartsWith("--")))
                         new FbCommand(sql, conn).ExecuteNonQuery();
             }
-            Variaveis_Globais.BANCO_DE_DADOS = arquivo;
+            Variaveis_Globais.BANCO_DE_DADOS = Arquivo = arquivo;
             Variaveis_Globais.NOME_SERVIDOR = "localhost";
             Variaveis_Globais.LOCAL_REMOTO = "LOCAL";
             return arquivo;
@@ -38,7 +40,7 @@ namespace quaroNix.Tests
 
         public static object Valor(string sql)
         {
-            using (FbConnection conn = new FbConnection("DataSource=localhost;Database=" + Variaveis_Globais.BANCO_DE_DADOS + ";User=SYSDBA;Password=masterkey;Charset=UTF8;Pooling=false"))
+            using (FbConnection conn = new FbConnection("DataSource=localhost;Database=" + Arquivo + ";User=SYSDBA;Password=masterkey;Charset=UTF8;Pooling=false"))
             {
                 conn.Open();
                 return new FbCommand(sql, conn).ExecuteScalar();
@@ -47,7 +49,7 @@ namespace quaroNix.Tests
 
         public static void Executa(string sql)
         {
-            using (FbConnection conn = new FbConnection("DataSource=localhost;Database=" + Variaveis_Globais.BANCO_DE_DADOS + ";User=SYSDBA;Password=masterkey;Charset=UTF8;Pooling=false"))
+            using (FbConnection conn = new FbConnection("DataSource=localhost;Database=" + Arquivo + ";User=SYSDBA;Password=masterkey;Charset=UTF8;Pooling=false"))
             {
                 conn.Open();
                 new FbCommand(sql, conn).ExecuteNonQuery();
@@ -137,6 +139,12 @@ namespace quaroNix.Tests
         public static void Digita(Form f, string campo, string texto)
         {
             ((Control)Campo(f, campo)).Text = texto;
+        }
+
+        public static void Menu(Form f, string item)
+        {
+            ToolStripMenuItem m = (ToolStripMenuItem)Campo(f, item);
+            f.BeginInvoke((Action)m.PerformClick);
         }
 
         public static void Botao(Form f, string campo)

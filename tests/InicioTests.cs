@@ -22,10 +22,23 @@ namespace quaroNix.Tests
                 Tela.Em<Form_Pede_Numero_PDV>(f => { Tela.Digita(f, "tx_numero_pdv", "1"); Tela.Botao(f, "btn_ok"); }),
                 Tela.Em<Form_Pede_BD>(f => { Tela.Digita(f, "tx_banco_dados", arquivo); Tela.Digita(f, "tx_nome_servidor", "localhost"); Tela.Botao(f, "btn_gravar"); }),
                 Tela.Mensagem("PROGRAMA FOI ATUALIZADO HOJE", "No"),
-                Tela.Mensagem("FOI CRIADO AUTOMATICAMENTE UM OPERADOR 99"),
-                Tela.Mensagem("AINDA NÃO TEM BACKUP DE HOJE", "No"),
-                Tela.Em<Form_Pede_Senha_Oper>(f => { Tela.Digita(f, "tx_senha", senha); Tela.Botao(f, "btn_ok"); }),
             };
+            if (senha == "123456") respostas.Add(Tela.Mensagem("FOI CRIADO AUTOMATICAMENTE UM OPERADOR 99"));
+            respostas.Add(Tela.Mensagem("AINDA NÃO TEM BACKUP DE HOJE", "No"));
+            if (senha != "123456")
+            {
+                respostas.Add(Tela.Em<Form_Pede_Senha_Oper>(f => { Tela.Digita(f, "tx_senha", "000"); Tela.Botao(f, "btn_ok"); }));
+                respostas.Add(Tela.Mensagem("SENHA INVÁLIDA"));
+            }
+            respostas.Add(Tela.Em<Form_Pede_Senha_Oper>(f => { Tela.Digita(f, "tx_senha", senha); Tela.Botao(f, "btn_ok"); }));
+            if (senha == "123456") respostas.Add(Tela.Mensagem("Este OPERADOR de código 99 é de uso exclusivo"));
+            respostas.AddRange(new[] {
+                Tela.Em<Form_Parametros_NF>(f => Tela.Botao(f, "butt_sair")),
+                Tela.Mensagem("Para NFCe o SERVIÇO"),
+                Tela.Mensagem("Favor IMPORTAR planilha CEST"),
+                Tela.Mensagem("Favor IMPORTAR planilha CFOP"),
+                Tela.Mensagem("Favor IMPORTAR planilha IBPT"),
+                Tela.Mensagem("Favor IMPORTAR planilha IBGE") });
             respostas.AddRange(depois);
             return respostas.ToArray();
         }
@@ -35,13 +48,6 @@ namespace quaroNix.Tests
         {
             Form_Main_Retaguarda principal = null;
             Tela.Roda(() => { principal = new Form_Main_Retaguarda(); principal.Show(); }, Primeiro_Inicio("123456",
-                Tela.Mensagem("Este OPERADOR de código 99 é de uso exclusivo"),
-                Tela.Em<Form_Parametros_NF>(f => Tela.Botao(f, "butt_sair")),
-                Tela.Mensagem("Para NFCe o SERVIÇO"),
-                Tela.Mensagem("Favor IMPORTAR planilha CEST"),
-                Tela.Mensagem("Favor IMPORTAR planilha CFOP"),
-                Tela.Mensagem("Favor IMPORTAR planilha IBPT"),
-                Tela.Mensagem("Favor IMPORTAR planilha IBGE"),
                 Tela.Em<Form_Main_Retaguarda>(f => { })));
             Assert.Equal(99, Variaveis_Globais.CODIGO_OPERADOR);
             Assert.Equal("lordafen", Variaveis_Globais.NOME_OPERADOR);
@@ -50,6 +56,41 @@ namespace quaroNix.Tests
             Assert.Equal("1", Save_Get_Settings.GetSetting("quaroNix", "numero_pdv", ""));
             Assert.Equal(arquivo, Save_Get_Settings.GetSetting("quaroNix", "banco_dados", ""));
             Assert.True(((ToolStripMenuItem)Tela.Campo(principal, "produtosToolStripMenuItem")).Enabled);
+        }
+    
+        [Fact]
+        public void Senhas_do_operador_e_do_gerente_abrem_so_com_a_senha_certa()
+        {
+            Banco.Executa("insert into TAB_OPERADORES (CODIGO_OPERADOR, NOME_OPERADOR, SENHA_OPERADOR, PODE_CADASTRAR_PRODUTO, PODE_DAR_ENTRADA_ESTOQUE, PODE_ALTERAR_BANCO_DADOS) values (5, 'MARIA', '555', 0, 0, 1)");
+            Banco.Executa("insert into TAB_SENHAS (SENHA_MESTRE, SENHA_SUPERVISOR_1) values ('M1', 'G1')");
+            Form_Main_Retaguarda principal = null;
+            Tela.Roda(() => { principal = new Form_Main_Retaguarda(); principal.Show(); }, Primeiro_Inicio("555",
+                Tela.Em<Form_Main_Retaguarda>(f => Tela.Menu(f, "entradaEmEstoqueToolStripMenuItem")),
+                Tela.Em<Form_Pede_Senha_Gerente>(f => { Tela.Digita(f, "tx_senha", "M2"); Tela.Botao(f, "btn_ok"); }),
+                Tela.Mensagem("SENHA INVÁLIDA"),
+                Tela.Em<Form_Main_Retaguarda>(f => Tela.Menu(f, "entradaEmEstoqueToolStripMenuItem")),
+                Tela.Em<Form_Pede_Senha_Gerente>(f => { Tela.Digita(f, "tx_senha", "G1"); Tela.Botao(f, "btn_ok"); }),
+                Tela.Em<Form_Entrada_Estoque>(f => f.BeginInvoke((Action)f.Close)),
+                Tela.Em<Form_Main_Retaguarda>(f => Tela.Menu(f, "localDoBANCODEDADOSToolStripMenuItem")),
+                Tela.Em<Form_Pede_Senha_Gerente>(f => { Tela.Digita(f, "tx_senha", "M1"); Tela.Botao(f, "btn_ok"); }),
+                Tela.Em<Form_Pede_BD>(f => { Tela.Digita(f, "tx_nome_servidor", "127.0.0.1"); Tela.Botao(f, "btn_gravar"); }),
+                Tela.Em<Form_Main_Retaguarda>(f => Tela.Menu(f, "licençaToolStripMenuItem")),
+                Tela.Em<Form_Pede_Senha_Mestre>(f => { Tela.Digita(f, "tx_senha", "G1"); Tela.Botao(f, "btn_ok"); }),
+                Tela.Mensagem("SENHA INVÁLIDA"),
+                Tela.Em<Form_Main_Retaguarda>(f => Tela.Menu(f, "licençaToolStripMenuItem")),
+                Tela.Em<Form_Pede_Senha_Mestre>(f => { Tela.Digita(f, "tx_senha", "M1"); Tela.Botao(f, "btn_ok"); }),
+                Tela.Em<Form_Licenca_Ger>(f => { Tela.Digita(f, "tx_codigo", "1234-5678"); Tela.Botao(f, "btn_ativar"); }),
+                Tela.Mensagem("CÓDIGO DE ATIVAÇÃO INVÁLIDO"),
+                Tela.Em<Form_Licenca_Ger>(f => f.BeginInvoke((Action)f.Close)),
+                Tela.Em<Form_Main_Retaguarda>(f => Tela.Menu(f, "sobreToolStripMenuItem")),
+                Tela.Em<AboutBox>(f => Tela.Clica(f, "OK")),
+                Tela.Em<Form_Main_Retaguarda>(f => Tela.Menu(f, "sairToolStripMenuItem")),
+                Tela.Mensagem("Deseja mesmo terminar este programa", "Yes")));
+            Assert.Equal(5, Variaveis_Globais.CODIGO_OPERADOR);
+            Assert.False(((ToolStripMenuItem)Tela.Campo(principal, "produtosToolStripMenuItem")).Enabled);
+            Assert.Equal("127.0.0.1", Save_Get_Settings.GetSetting("quaroNix", "nome_servidor", ""));
+            Assert.False(Variaveis_Globais.LICENCA_VALIDADA);
+            Assert.True(principal.IsDisposed);
         }
     }
 }
