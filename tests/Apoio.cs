@@ -62,45 +62,58 @@ namespace quaroNix.Tests
     // TELA_TRACE=1 prints each window that comes to the top.
     public static class Tela
     {
-        public static List<string> Mensagens = new List<string>();
+        private static Control alvo;
+
+        // One thread with one message loop for the whole run: Mono's WinForms does not start a second one cleanly.
+        private static void Inicia_Thread()
+        {
+            if (alvo != null) return;
+            ManualResetEvent pronto = new ManualResetEvent(false);
+            Thread t = new Thread(() =>
+            {
+                alvo = new Control();
+                alvo.CreateControl();
+                pronto.Set();
+                Application.Run();
+            });
+            t.IsBackground = true;
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            pronto.WaitOne();
+        }
 
         public static void Roda(Action inicio, params Func<Form, bool>[] respostas)
         {
+            Inicia_Thread();
             Exception erro = null;
-            Thread t = new Thread(() =>
+            ManualResetEvent fim = new ManualResetEvent(false);
+            alvo.BeginInvoke((Action)(() =>
             {
                 Queue<Func<Form, bool>> fila = new Queue<Func<Form, bool>>(respostas);
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
                 DateTime limite = DateTime.Now.AddSeconds(60);
                 timer.Tick += (s, e) =>
                 {
-                    Form topo = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
-                    if (Environment.GetEnvironmentVariable("TELA_TRACE") != null) Console.Error.WriteLine("topo: " + topo?.GetType().Name + " " + topo?.Text + " " + (topo != null && topo.GetType().Name == "MessageBoxForm" ? Campo(topo, "msgbox_text") : ""));
-                    if (topo != null && topo.GetType().Name == "MessageBoxForm")
+                    if (fila.Count == 0 || DateTime.Now > limite)
                     {
-                        string texto = (string)Campo(topo, "msgbox_text");
-                        if (!Mensagens.Contains(texto)) Mensagens.Add(texto);
-                    }
-                    try
-                    {
-                        if (fila.Count > 0 && topo != null && fila.Peek()(topo)) fila.Dequeue();
-                    }
-                    catch (Exception ex) { erro = ex; fila.Clear(); }
-                    if ((fila.Count == 0 || DateTime.Now > limite) && !Application.OpenForms.Cast<Form>().Any(f => f.Modal))
-                    {
-                        if (fila.Count > 0) erro = new TimeoutException("janela esperada não apareceu: restam " + fila.Count + " respostas; topo = " + topo?.Name + " " + topo?.Text);
+                        if (fila.Count > 0) erro = new TimeoutException("janela esperada não apareceu: restam " + fila.Count + " respostas");
                         timer.Stop();
                         foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
-                        Application.ExitThread();
+                        fim.Set();
+                        return;
                     }
+                    Form topo = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                    if (Environment.GetEnvironmentVariable("TELA_TRACE") != null) Console.Error.WriteLine("topo: " + topo?.GetType().Name + " " + topo?.Text + " " + (topo != null && topo.GetType().Name == "MessageBoxForm" ? Campo(topo, "msgbox_text") : ""));
+                    try
+                    {
+                        if (topo != null && fila.Peek()(topo)) fila.Dequeue();
+                    }
+                    catch (Exception ex) { erro = ex; fila.Clear(); }
                 };
                 timer.Start();
-                inicio();
-                Application.Run();
-            });
-            t.SetApartmentState(ApartmentState.STA);
-            t.Start();
-            t.Join();
+                try { inicio(); } catch (Exception ex) { erro = ex; fila.Clear(); }
+            }));
+            fim.WaitOne();
             if (erro != null) throw new Exception("Tela.Roda", erro);
         }
 
