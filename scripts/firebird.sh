@@ -5,6 +5,9 @@ set -e
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
 DB=${1:-/var/lib/firebird/3.0/data/QUARONIX.FDB}
 export ISC_USER=SYSDBA ISC_PASSWORD=masterkey
+if pgrep -x firebird >/dev/null && echo "quit;" | isql-fb -q localhost:/nenhum.fdb 2>&1 | grep -q "password"; then
+    pkill -x fbguard; pkill -x firebird; sleep 1   # started by the package with its random password
+fi
 if ! pgrep -x firebird >/dev/null; then
     # the security database takes the known password before the server starts (embedded access)
     echo "create or alter user SYSDBA password 'masterkey';" | isql-fb -q -user SYSDBA security.db >/dev/null 2>&1 || true

@@ -5,7 +5,10 @@ ROOT=$(cd "$(dirname "$0")/.." && pwd)
 cd "$ROOT"
 bash scripts/firebird.sh || exit 1
 dotnet build quaroNix.csproj -v q -nologo || exit 1
-mkdir -p "$HOME/quaronix" && cd "$HOME/quaronix"
+mkdir -p "$HOME/quaronix/c:/lordafen_dados/XML/log" && cd "$HOME/quaronix"
+# the program's data folder c:\lordafen_dados\ (backups, exports): Mono's MONO_IOMAP maps file paths with
+# backslashes to c:/lordafen_dados/..., but not the folder listings, which take the name as it is written
+for n in 'c:\lordafen_dados' 'c:\lordafen_dados\'; do [ -e "$n" ] || ln -s c:/lordafen_dados "$n"; done
 export MONO_IOMAP=all LANG=pt_BR.UTF-8
 if [ -z "$DISPLAY" ]; then exec xvfb-run -a -s "-screen 0 1280x1024x24" mono "$ROOT/bin/Debug/net48/quaroNix.exe"; fi
 exec mono "$ROOT/bin/Debug/net48/quaroNix.exe"
