@@ -154,6 +154,18 @@ namespace quaroNix.Tests
             ((Control)Campo(f, campo)).Text = texto;
         }
 
+        // The main window as the program builds it, logged in with the flags 'pode' (the PODE_* names), without
+        // the start-up sequence; its menu items are then clicked as a user would.
+        public static Form_Main_Retaguarda Principal(int pode = 1)
+        {
+            foreach (FieldInfo f in typeof(Variaveis_Globais).GetFields())
+                if (f.Name.StartsWith("PODE_")) f.SetValue(null, pode);
+            Variaveis_Globais.NUMERO_PDV = 1;
+            Form_Main_Retaguarda principal = new Form_Main_Retaguarda();
+            IntPtr criada = principal.Handle;
+            return principal;
+        }
+
         public static void Menu(Form f, string item)
         {
             ToolStripMenuItem m = (ToolStripMenuItem)Campo(f, item);
