@@ -95,7 +95,7 @@ namespace quaroNix
             {
                 Linha l = LINHAS[PROXIMA];
                 using (Font f = new Font(l.Fonte, l.Tamanho, l.Italico ? FontStyle.Italic : FontStyle.Regular))
-                using (StringFormat sf = new StringFormat())
+                using (StringFormat sf = new StringFormat(StringFormatFlags.NoClip))
                 {
                     float h = f.GetHeight(e.Graphics);
                     if (y + h > area.Bottom && y > area.Top)

@@ -28,6 +28,10 @@ namespace quaroNix
             this.butt_lancar = new System.Windows.Forms.Button();
             this.dataGridView_compra = new System.Windows.Forms.DataGridView();
             this.butt_sair = new System.Windows.Forms.Button();
+            this.label5 = new System.Windows.Forms.Label();
+            this.tx_nome = new System.Windows.Forms.TextBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.tx_telefone = new System.Windows.Forms.TextBox();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView_compra)).BeginInit();
             this.SuspendLayout();
             this.label1.AutoSize = true;
@@ -46,6 +50,22 @@ namespace quaroNix
             this.tx_vendedor.Name = "tx_vendedor";
             this.tx_vendedor.Size = new System.Drawing.Size(60, 20);
             this.tx_vendedor.TabIndex = 3;
+            this.label5.AutoSize = true;
+            this.label5.Location = new System.Drawing.Point(360, 15);
+            this.label5.Name = "label5";
+            this.label5.Text = "Cliente";
+            this.tx_nome.Location = new System.Drawing.Point(405, 12);
+            this.tx_nome.Name = "tx_nome";
+            this.tx_nome.Size = new System.Drawing.Size(110, 20);
+            this.tx_nome.TabIndex = 4;
+            this.label6.AutoSize = true;
+            this.label6.Location = new System.Drawing.Point(520, 15);
+            this.label6.Name = "label6";
+            this.label6.Text = "Fone";
+            this.tx_telefone.Location = new System.Drawing.Point(553, 12);
+            this.tx_telefone.Name = "tx_telefone";
+            this.tx_telefone.Size = new System.Drawing.Size(55, 20);
+            this.tx_telefone.TabIndex = 4;
             this.label3.AutoSize = true;
             this.label3.Location = new System.Drawing.Point(12, 45);
             this.label3.Name = "label3";
@@ -90,6 +110,10 @@ namespace quaroNix
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(620, 420);
             this.Controls.Add(this.butt_sair);
+            this.Controls.Add(this.tx_telefone);
+            this.Controls.Add(this.label6);
+            this.Controls.Add(this.tx_nome);
+            this.Controls.Add(this.label5);
             this.Controls.Add(this.dataGridView_compra);
             this.Controls.Add(this.butt_lancar);
             this.Controls.Add(this.tx_qte);
@@ -125,5 +149,9 @@ namespace quaroNix
         private System.Windows.Forms.Button butt_lancar;
         private System.Windows.Forms.DataGridView dataGridView_compra;
         private System.Windows.Forms.Button butt_sair;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.TextBox tx_nome;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.TextBox tx_telefone;
     }
 }

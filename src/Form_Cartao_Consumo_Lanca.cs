@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace quaroNix
 {
     // Abre / lança na conta de um cartão de consumo (comanda): produtos com o preço do cadastro
-    // em TAB_PEDIDO_TERMINAL, que aparecem em "Contas Abertas com Cartão".
+    // em TAB_PEDIDO_TERMINAL, que aparecem em "Contas Abertas com Cartão"; nome e fone do cliente em TAB_PEDIDO_DADOS_CRT.
     public partial class Form_Cartao_Consumo_Lanca : Form
     {
         public Form_Cartao_Consumo_Lanca()
@@ -38,6 +38,9 @@ namespace quaroNix
             }
             Class_Consulta_BD.Executa("insert into TAB_PEDIDO_TERMINAL (CODIGO_CARTAO,CODIGO_VENDEDOR,CODIGO_PRODUTO,QUANTIDADE,UNITARIO) values(?,?,?,?,?)", null,
                 CARTAO, VENDEDOR, tx_produto.Text.Trim(), QTE, PRECO);
+            if (tx_nome.Text.Trim() != "")
+                Class_Consulta_BD.Executa("update or insert into TAB_PEDIDO_DADOS_CRT (CODIGO_CARTAO,NOME_CLIENTE,TELEFONE) values(?,?,?) matching (CODIGO_CARTAO)", null,
+                    CARTAO, tx_nome.Text.Trim(), tx_telefone.Text.Trim());
             tx_produto.Text = "";
             tx_qte.Text = "1";
             dataGridView_compra.DataSource = Class_Consulta_BD.Consulta("SELECT TAB_PEDIDO_TERMINAL.CODIGO_PRODUTO, TAB_PRODUTOS.DESCRICAO, TAB_PEDIDO_TERMINAL.QUANTIDADE, TAB_PEDIDO_TERMINAL.UNITARIO, TAB_PEDIDO_TERMINAL.CODIGO_VENDEDOR " +

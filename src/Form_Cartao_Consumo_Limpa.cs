@@ -27,14 +27,20 @@ namespace quaroNix
             if (dataGridView_cartao.CurrentRow == null) return;
             object CARTAO = dataGridView_cartao.CurrentRow.Cells["CODIGO_CARTAO"].Value;
             if (MessageBox.Show("LIMPAR O CARTÃO " + CARTAO + " ?", "Limpar Cartões", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
                 Class_Consulta_BD.Executa("delete from TAB_PEDIDO_TERMINAL where CODIGO_CARTAO=?", null, CARTAO);
+                Class_Consulta_BD.Executa("delete from TAB_PEDIDO_DADOS_CRT where CODIGO_CARTAO=?", null, CARTAO);
+            }
             Lista();
         }
 
         private void butt_limpar_todos_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("LIMPAR TODOS OS CARTÕES ?", "Limpar Cartões", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
+            {
                 Class_Consulta_BD.Executa("delete from TAB_PEDIDO_TERMINAL", null);
+                Class_Consulta_BD.Executa("delete from TAB_PEDIDO_DADOS_CRT", null);
+            }
             Lista();
         }
 

@@ -19,12 +19,27 @@ namespace quaroNix
         {
             this.label1 = new System.Windows.Forms.Label();
             this.butt_sair = new System.Windows.Forms.Button();
+            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.lbl_total = new System.Windows.Forms.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
             this.SuspendLayout();
             this.label1.AutoSize = true;
             this.label1.Location = new System.Drawing.Point(12, 15);
             this.label1.Name = "label1";
-            this.label1.Text = "Consulta de Encomendas.";
-            this.butt_sair.Location = new System.Drawing.Point(288, 78);
+            this.label1.Text = "Encomendas a entregar";
+            this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.AllowUserToDeleteRows = false;
+            this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView1.Location = new System.Drawing.Point(12, 35);
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.ReadOnly = true;
+            this.dataGridView1.Size = new System.Drawing.Size(696, 300);
+            this.dataGridView1.TabIndex = 0;
+            this.lbl_total.AutoSize = true;
+            this.lbl_total.Location = new System.Drawing.Point(12, 350);
+            this.lbl_total.Name = "lbl_total";
+            this.lbl_total.Text = "0,00";
+            this.butt_sair.Location = new System.Drawing.Point(588, 343);
             this.butt_sair.Name = "butt_sair";
             this.butt_sair.Size = new System.Drawing.Size(120, 30);
             this.butt_sair.TabIndex = 1;
@@ -33,7 +48,9 @@ namespace quaroNix
             this.butt_sair.Click += new System.EventHandler(this.butt_sair_Click);
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(420, 120);
+            this.ClientSize = new System.Drawing.Size(720, 385);
+            this.Controls.Add(this.lbl_total);
+            this.Controls.Add(this.dataGridView1);
             this.Controls.Add(this.butt_sair);
             this.Controls.Add(this.label1);
             this.MaximizeBox = false;
@@ -42,6 +59,8 @@ namespace quaroNix
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Encomendas";
+            this.Load += new System.EventHandler(this.Form_Consulta_Encomendas_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -50,5 +69,7 @@ namespace quaroNix
 
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Button butt_sair;
+        private System.Windows.Forms.DataGridView dataGridView1;
+        private System.Windows.Forms.Label lbl_total;
     }
 }

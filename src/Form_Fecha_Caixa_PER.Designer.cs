@@ -26,6 +26,7 @@ namespace quaroNix
             this.label3 = new System.Windows.Forms.Label();
             this.lbl_total = new System.Windows.Forms.Label();
             this.butt_sair = new System.Windows.Forms.Button();
+            this.butt_imprimir = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView_cartoes)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
             this.SuspendLayout();
@@ -78,9 +79,17 @@ namespace quaroNix
             this.butt_sair.Text = "&Sair";
             this.butt_sair.UseVisualStyleBackColor = true;
             this.butt_sair.Click += new System.EventHandler(this.butt_sair_Click);
+            this.butt_imprimir.Location = new System.Drawing.Point(12, 398);
+            this.butt_imprimir.Name = "butt_imprimir";
+            this.butt_imprimir.Size = new System.Drawing.Size(120, 30);
+            this.butt_imprimir.TabIndex = 7;
+            this.butt_imprimir.Text = "&Imprimir";
+            this.butt_imprimir.UseVisualStyleBackColor = true;
+            this.butt_imprimir.Click += new System.EventHandler(this.butt_imprimir_Click);
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(784, 440);
+            this.Controls.Add(this.butt_imprimir);
             this.Controls.Add(this.butt_sair);
             this.Controls.Add(this.lbl_total);
             this.Controls.Add(this.label3);
@@ -114,5 +123,6 @@ namespace quaroNix
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label lbl_total;
         private System.Windows.Forms.Button butt_sair;
+        private System.Windows.Forms.Button butt_imprimir;
     }
 }
