@@ -299,20 +299,19 @@ namespace quaroNix
                     da.Fill(tblcx);
                     if (tblcx.Rows.Count > 0)
                     {
-                        String ultimo_id = "";
+                        var ultimo_id = new System.Collections.Generic.HashSet<string>();
                         String ultimo_id_loop = "";
 
                         foreach (DataRow row in tblcx.Rows)
                         {
                             ultimo_id_loop = row["ID_TAB_ENTRADA"].ToString();
 
-                            if (ultimo_id != ultimo_id_loop)
+                            if (ultimo_id.Add(ultimo_id_loop))
                             {
-                                ultimo_id = ultimo_id_loop;
                                 // The sale-level discount from TAB_LOG_VENDA_CAIXA repeats on
                                 // every product row of the same sale after the join. It is added
-                                // only when ID_TAB_ENTRADA differs from the previous row's, so
-                                // consecutive rows of one sale count it once.
+                                // the first time each ID_TAB_ENTRADA is met, so each sale counts
+                                // it once even when its rows are not consecutive.
                                 TOTAL_DESCONTOS += Convert.ToDecimal(row["DESCONTOS"].ToString());
 
                             }
@@ -455,9 +454,9 @@ namespace quaroNix
                         rpt.Parameters["DATA_FECHAMENTO_FINAL"].Value = (data_final.SelectionRange.Start.Date).ToShortDateString();
                         rpt.Parameters["MENSAGEM_1"].Value = (Variaveis_Globais.MENSAGEM_1).ToString();
                         rpt.Parameters["DESCONTOS"].Value = (TOTAL_DESCONTOS).ToString("N2");
-                        // Net = item totals − sale discounts − item discounts. For example, 200.00
-                        // − 10.00 − 4.00 prints 186.00.
-                        rpt.Parameters["LIQUIDO"].Value = (TOTAL_LIQUIDO - TOTAL_DESCONTOS - TOTAL_DCTO_SEM_PROD).ToString("N2");
+                        // Net = item totals (already net of item discounts) − sale discounts. For
+                        // example, 200.00 − 10.00 prints 190.00.
+                        rpt.Parameters["LIQUIDO"].Value = (TOTAL_LIQUIDO - TOTAL_DESCONTOS).ToString("N2");
                         DevExpress.Xpf.Printing.DocumentPreviewWindow mdi = new DevExpress.Xpf.Printing.DocumentPreviewWindow();
 
                         mdi.PreviewControl.DocumentSource = rpt;
@@ -593,7 +592,7 @@ namespace quaroNix
                         rpt.Parameters["DATA_FECHAMENTO_FINAL"].Value = (data_final.SelectionRange.Start.Date).ToShortDateString();
                         rpt.Parameters["MENSAGEM_1"].Value = (Variaveis_Globais.MENSAGEM_1).ToString();
                         rpt.Parameters["DESCONTOS"].Value = (TOTAL_DESCONTOS).ToString("N2");
-                        rpt.Parameters["LIQUIDO"].Value = (TOTAL_LIQUIDO - TOTAL_DESCONTOS - TOTAL_DCTO_SEM_PROD).ToString("N2");
+                        rpt.Parameters["LIQUIDO"].Value = (TOTAL_LIQUIDO - TOTAL_DESCONTOS).ToString("N2");
                         DevExpress.Xpf.Printing.DocumentPreviewWindow mdi = new DevExpress.Xpf.Printing.DocumentPreviewWindow();
 
                         mdi.PreviewControl.DocumentSource = rpt;
