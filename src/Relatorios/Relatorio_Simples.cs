@@ -8,12 +8,13 @@ namespace quaroNix.Relatorios
     /// <summary>
     /// Plain layout of the reports whose designer files are not in the tree: the title, MENSAGEM_1 and the date range
     /// in the page header over the column names, one detail line per row with its columns, the other parameters in the
-    /// report footer. Parameters and columns are given as "NAME" or "NAME:format".
+    /// report footer. Parameters and columns are given as "NAME" or "NAME:format"; a column "+NAME" is also summed on
+    /// the TOTAL line of the report footer.
     /// </summary>
     public class Relatorio_Simples : XtraReport
     {
         protected const string DATAS = "MENSAGEM_1 DATA_FECHAMENTO DATA_FECHAMENTO_FINAL";
-        protected const string VENDAS = "DATA:dd/MM/yyyy CODIGO DESCRICAO SETOR QTE:N3 UNIDADE UNITARIO:N2 TOTALIZADOR_PARCIAL:N2";
+        protected const string VENDAS = "DATA:dd/MM/yyyy CODIGO DESCRICAO SETOR +QTE:N3 UNIDADE UNITARIO:N2 +TOTALIZADOR_PARCIAL:N2";
 
         protected Relatorio_Simples(string titulo, string tabela, string parametros, string colunas)
         {
@@ -22,6 +23,7 @@ namespace quaroNix.Relatorios
             Bands.AddRange(new Band[] { cab, det, rod });
             cab.Controls.Add(new XRLabel { Text = titulo });
             int n = 0, x = 0;
+            XRLabel total = null;
             foreach (var p in parametros.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 var s = p.Split(new[] { ':' }, 2);
@@ -37,11 +39,18 @@ namespace quaroNix.Relatorios
             }
             foreach (var c in colunas.Split(' '))
             {
-                var s = c.Split(new[] { ':' }, 2);
+                var s = c.TrimStart('+').Split(new[] { ':' }, 2);
                 cab.Controls.Add(new XRLabel { Text = s[0], LocationFloat = new PointFloat(x, 90) });
                 var l = new XRLabel { LocationFloat = new PointFloat(x, 0) };
                 l.DataBindings.Add(new XRBinding("Text", null, s[0], s.Length > 1 ? "{0:" + s[1] + "}" : ""));
                 det.Controls.Add(l);
+                if (c[0] == '+')
+                {
+                    if (total == null) rod.Controls.Add(total = new XRLabel { Text = "TOTAL" });
+                    var t = new XRLabel { LocationFloat = new PointFloat(x, 0), Summary = new XRSummary { Func = SummaryFunc.Sum, Running = SummaryRunning.Report } };
+                    t.DataBindings.Add(new XRBinding("Text", null, s[0], s.Length > 1 ? "{0:" + s[1] + "}" : ""));
+                    rod.Controls.Add(t);
+                }
                 x += 100;
             }
         }
@@ -51,7 +60,7 @@ namespace quaroNix.Relatorios
     {
         public XtraReport_Caixa_Credenciadora() : base("VENDAS EM CARTÃO POR CREDENCIADORA", "TAB_CARTAO_CREDENCIADORA", DATAS
             + " CRED0_NOME CRED0_VALOR:N2 CRED1_NOME CRED1_VALOR:N2 CRED2_NOME CRED2_VALOR:N2 CRED3_NOME CRED3_VALOR:N2 CRED4_NOME CRED4_VALOR:N2 CRED5_NOME CRED5_VALOR:N2 CRED6_NOME CRED6_VALOR:N2",
-            "DATA:dd/MM/yyyy NOME_CARTAO CREDENCIADORA CARTAO:N2") { }
+            "DATA:dd/MM/yyyy NOME_CARTAO CREDENCIADORA +CARTAO:N2") { }
     }
     public class Xtra_Mov_Produtos_Setor_inotasV2 : Relatorio_Simples
     {
@@ -103,7 +112,7 @@ namespace quaroNix.Relatorios
     }
     public class Xtra_Lista_Caixa : Relatorio_Simples
     {
-        public Xtra_Lista_Caixa() : base("CAIXA POR OPERADOR", "TAB_LOG_VENDA_CAIXA", DATAS, "PDV DATA:dd/MM/yyyy OPERADOR DINHEIRO:N2 CHEQUE:N2 CARTAO:N2 CONVENIO:N2 ACRESCIMOS:N2 DESCONTOS:N2 TROCO:N2 VALOR_CANCELADO:N2 FUNDO_CAIXA:N2 SANGRIA:N2") { }
+        public Xtra_Lista_Caixa() : base("CAIXA POR OPERADOR", "TAB_LOG_VENDA_CAIXA", DATAS, "PDV DATA:dd/MM/yyyy OPERADOR +DINHEIRO:N2 +CHEQUE:N2 +CARTAO:N2 +CONVENIO:N2 +ACRESCIMOS:N2 +DESCONTOS:N2 +TROCO:N2 +VALOR_CANCELADO:N2 +FUNDO_CAIXA:N2 +SANGRIA:N2") { }
     }
     public class Xtra_Rel_Produtos : Relatorio_Simples
     {
@@ -115,11 +124,11 @@ namespace quaroNix.Relatorios
     }
     public class Xtra_Rel_Convenios_Pagos : Relatorio_Simples
     {
-        public Xtra_Rel_Convenios_Pagos() : base("CONVÊNIOS PAGOS", "TAB_CONVENIO_PAGAMENTOS", DATAS, "DATA_PAGAMENTO:dd/MM/yyyy ID_CONVENIO SEQUENCIAL DATA_COMPRA:dd/MM/yyyy VALOR_PAGO:N2") { }
+        public Xtra_Rel_Convenios_Pagos() : base("CONVÊNIOS PAGOS", "TAB_CONVENIO_PAGAMENTOS", DATAS, "DATA_PAGAMENTO:dd/MM/yyyy ID_CONVENIO SEQUENCIAL DATA_COMPRA:dd/MM/yyyy +VALOR_PAGO:N2") { }
     }
     public class Xtra_Rel_ConveniosDebitos : Relatorio_Simples
     {
-        public Xtra_Rel_ConveniosDebitos() : base("DÉBITOS DE CONVÊNIOS", "TAB_CONVENIO_DETALHES", DATAS, "ID_CLIENTE DATA_COMPRA:dd/MM/yyyy NUMERO_PDV SEQUENCIAL VALOR_COMPRA:N2 VALOR_DEVIDO:N2") { }
+        public Xtra_Rel_ConveniosDebitos() : base("DÉBITOS DE CONVÊNIOS", "TAB_CONVENIO_DETALHES", DATAS, "ID_CLIENTE DATA_COMPRA:dd/MM/yyyy NUMERO_PDV SEQUENCIAL +VALOR_COMPRA:N2 +VALOR_DEVIDO:N2") { }
     }
     public class Xtra_Relacao_Danfes : Relatorio_Simples
     {
@@ -131,7 +140,7 @@ namespace quaroNix.Relatorios
     }
     public class Xtra_Rel_DanFes : Relatorio_Simples
     {
-        public Xtra_Rel_DanFes() : base("RELAÇÃO COMPLETA DE DANFES", "DANFE_NFCE_SAT_BK", DATAS, "SAT_DATA_DANFE_GERADO:dd/MM/yyyy PDV SAT_NCFE SAT_CHAVE SAT_RET_MENSAGEM VALOR_EMITIDO:N2 VALOR_CANCELADO:N2") { }
+        public Xtra_Rel_DanFes() : base("RELAÇÃO COMPLETA DE DANFES", "DANFE_NFCE_SAT_BK", DATAS, "SAT_DATA_DANFE_GERADO:dd/MM/yyyy PDV SAT_NCFE SAT_CHAVE SAT_RET_MENSAGEM +VALOR_EMITIDO:N2 +VALOR_CANCELADO:N2") { }
     }
     public class Xtra_Rel_Danfes_Pasta : Relatorio_Simples
     {
@@ -145,7 +154,7 @@ namespace quaroNix.Relatorios
     {
         public Xtra_Rel_SAT_NFE_NF() : base("VENDAS POR TIPO DE DOCUMENTO", "TAB_LOG_VENDA_CAIXA", DATAS
             + " TOTAL_NAO_FISCAL:N2 TOTAL_SAT:N2 TOTAL_NFE:N2 TOTAL_NFCE:N2 TOTAL_CORTESIA:N2 TOTAL_LISTADO:N2",
-            "DATA:dd/MM/yyyy PDV SEQUENCIAL MODELO_ECF NOME_CONVENIO VALOR_VENDA:N2") { }
+            "DATA:dd/MM/yyyy PDV SEQUENCIAL MODELO_ECF NOME_CONVENIO +VALOR_VENDA:N2") { }
     }
     public class Xtra_Rel_Produtos_Fornecedor : Relatorio_Simples
     {
@@ -154,6 +163,6 @@ namespace quaroNix.Relatorios
     public class Xtra_CopiaDebitosConvenio : Relatorio_Simples
     {
         public Xtra_CopiaDebitosConvenio() : base("COMPRAS EM ABERTO", null, "FORNECEDOR1 FORNECEDOR2 FORNECEDOR3 FORNECEDOR4 FORNECEDOR5 CPF_CNPJ MENSAGEM_2 MENSAGEM_3 MENSAGEM_4 MENSAGEM_5",
-            "DATA_COMPRA:dd/MM/yyyy SEQUENCIAL CODIGO DESCRICAO QTE:N3 UNITARIO:N2 TOTALIZADOR_PARCIAL:N2 NOME") { }
+            "DATA_COMPRA:dd/MM/yyyy SEQUENCIAL CODIGO DESCRICAO QTE:N3 UNITARIO:N2 +TOTALIZADOR_PARCIAL:N2 NOME") { }
     }
 }
