@@ -66,12 +66,12 @@ namespace quaroNix.Tests
 
         // Opens Relatórios, sets the period, the sector and supplier items and the report kind, clicks Visualizar,
         // then answers 'depois' (the preview: Preview) and closes the screen.
-        void Relatorio(string radio, int setor, int fornecedor, DateTime inicio, DateTime fim, params Func<Form, bool>[] depois)
+        void Relatorio(string radio, int setor, int fornecedor, params Func<Form, bool>[] depois)
         {
             Tela.Roda(() => Tela.Menu(Tela.Principal(), "relatorios"), new[] { Tela.Em<Form_Relatorios>(f =>
             {
-                ((MonthCalendar)Tela.Campo(f, "data_inicio")).SetDate(inicio);
-                ((MonthCalendar)Tela.Campo(f, "data_final")).SetDate(fim);
+                ((MonthCalendar)Tela.Campo(f, "data_inicio")).SetDate(INICIO);
+                ((MonthCalendar)Tela.Campo(f, "data_final")).SetDate(FIM);
                 ((ComboBox)Tela.Campo(f, "tx_setor")).SelectedIndex = setor;
                 ((ComboBox)Tela.Campo(f, "tx_fornecedor")).SelectedIndex = fornecedor;
                 ((RadioButton)Tela.Campo(f, radio)).Checked = true;
@@ -116,7 +116,7 @@ namespace quaroNix.Tests
         [InlineData("rd_rel_produtos_por_fornecedor", 0, 1, "REFRIGERANTE COLA|SUCO LARANJA|AGUA MINERAL", "SABAO|VASSOURA")]
         public void Relatorio_mostra_as_linhas_e_totais_do_periodo(string radio, int setor, int fornecedor, string tem, string falta)
         {
-            Relatorio(radio, setor, fornecedor, INICIO, FIM, Preview);
+            Relatorio(radio, setor, fornecedor, Preview);
             Confere(fornecedor > 0 ? tem : "MERCADO MODELO|" + tem, falta);
         }
 
@@ -130,7 +130,7 @@ namespace quaroNix.Tests
             File.WriteAllText(Path.Combine(pasta, "b.xml"), "<CFe><infCFe Id=\"CFe35260211111111000111590001234560000990000018\"><ide><nCFe>000099</nCFe><dEmi>20260201</dEmi><hEmi>101500</hEmi></ide><total><vCFe>30.00</vCFe></total></infCFe></CFe>");
             File.WriteAllText(Path.Combine(pasta, "c.xml"), "<nfeProc><NFe><infNFe Id=\"NFe35260311111111000111650010000005551000005551\"><ide><nNF>555</nNF><dhEmi>2026-03-12T10:00:00-03:00</dhEmi></ide><total><ICMSTot><vNF>99.90</vNF></ICMSTot></total></infNFe></NFe><protNFe><infProt><cStat>100</cStat><xMotivo>Autorizado o uso da NF-e</xMotivo></infProt></protNFe></nfeProc>");
             Save_Get_Settings.SaveSetting("quaroNix", "pasta_xml", pasta);
-            Relatorio(radio, 0, 0, INICIO, FIM, f => !(f is Form_Relatorios) && Tela.Clica(f, "OK"), Preview);
+            Relatorio(radio, 0, 0, f => !(f is Form_Relatorios) && Tela.Clica(f, "OK"), Preview);
             Confere(tem, falta);
         }
 
@@ -138,7 +138,7 @@ namespace quaroNix.Tests
         public void Estoque_para_o_SPED_vai_para_o_arquivo()
         {
             Directory.CreateDirectory("c:/lordafen_dados");
-            Relatorio("rd_sped", 0, 0, INICIO, FIM, Tela.Mensagem(@"Arquivo gerado em: c:\lordafen_dados\posicao_estoque.txt"));
+            Relatorio("rd_sped", 0, 0, Tela.Mensagem(@"Arquivo gerado em: c:\lordafen_dados\posicao_estoque.txt"));
             string[] linhas = File.ReadAllLines("c:/lordafen_dados/posicao_estoque.txt");
             Assert.Equal(5, linhas.Length);
             string cola = linhas.Single(l => l.Contains("REFRIGERANTE COLA"));
