@@ -4,8 +4,9 @@
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
 cd "$ROOT"
 bash scripts/firebird.sh || exit 1
+(echo > /dev/tcp/127.0.0.1/2525) 2>/dev/null || (setsid python3 stubs/SMTP/receptor.py /tmp/quaronix-smtp >/dev/null 2>&1 &)
 dotnet build quaroNix.csproj -v q -nologo || exit 1
-mkdir -p "$HOME/quaronix/c:/lordafen_dados/XML/log" && cd "$HOME/quaronix"
+mkdir -p "$HOME/quaronix/c:/lordafen_dados/XML/log" "$HOME/quaronix/C:/lordaFen_Dados/XML/log" && cd "$HOME/quaronix"
 # the program's data folder c:\lordafen_dados\ (backups, exports): Mono's MONO_IOMAP maps file paths with
 # backslashes to c:/lordafen_dados/..., but not the folder listings, which take the name as it is written
 for n in 'c:\lordafen_dados' 'c:\lordafen_dados\'; do [ -e "$n" ] || ln -s c:/lordafen_dados "$n"; done

@@ -3,6 +3,7 @@
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
 cd "$ROOT"
 bash scripts/firebird.sh || exit 1
+(echo > /dev/tcp/127.0.0.1/2525) 2>/dev/null || (setsid python3 stubs/SMTP/receptor.py /tmp/quaronix-smtp >/dev/null 2>&1 &)
 dotnet build tests/quaroNix.Tests.csproj -v q -nologo || exit 1
 RUNNER=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 export MONO_IOMAP=all LANG=pt_BR.UTF-8

@@ -1,0 +1,103 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace quaroNix.Tests
+{
+    // Ferramentas: SAT / NFC-e control, XML copies, e-mail to the accountant, lot receipts, fiscal tables.
+    public class FiscalTests
+    {
+        private readonly string pasta;
+
+        public FiscalTests()
+        {
+            Banco.Novo();
+            Directory.CreateDirectory("C:/lordaFen_Dados/XML/log"); // EmiteNFeRepository's log folder, as scripts/start.sh makes it
+            pasta = Path.Combine(Environment.CurrentDirectory, "xml");
+            Directory.CreateDirectory(pasta);
+        }
+
+        private static string Xml(string chave, string total)
+        {
+            return "<nfeProc><NFe><infNFe Id=\"NFe" + chave + "\"><ide><nNF>15</nNF><dhEmi>" + DateTime.Now.ToString("s") + "</dhEmi></ide><emit><CNPJ>11222333000181</CNPJ><xNome>LOJA TESTE</xNome></emit><total><ICMSTot><vNF>" + total + "</vNF></ICMSTot></total></infNFe></NFe></nfeProc>";
+        }
+
+        // a receipt issued (SAT_DANFE_GERADO=1) 'dias' days ago in DANFE_NFCE_SAT_BK, or a command row in DANFE_NFCE_SAT
+        private static void Cupom(string tabela, int seq, string chave, int dias = 0, int gerado = 1, string protocolo = "")
+        {
+            Banco.Executa("insert into " + tabela + " (PDV, SAT_COMANDO, TIPO_CONTA, SEQUENCIAL_CONTA, CPF_CNPJ, SAT_DANFE_GERADO, SAT_DATA, SAT_DATA_DANFE_GERADO, SAT_RET_VALOR_TOTAL_CFE, SAT_NCFE, SAT_CHAVE, SAT_XML, NFCE_CABECALHO, NFCE_PROTOCOLO) values (1, 1, 'BALCAO', " + seq + ", '', " + gerado + ", dateadd(" + -dias + " day to current_timestamp), dateadd(" + -dias + " day to current_timestamp), '25.50', '" + seq + "', '" + chave + "', '" + Xml(chave, "25.50") + "', 'LINHA 1|LINHA 2', '" + protocolo + "')");
+        }
+
+        private static void Chama(object f, string metodo, params object[] args)
+        {
+            f.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, args);
+        }
+
+        private static Func<Form, bool> Sai<T>() where T : Form
+        {
+            return Tela.Em<T>(f => f.BeginInvoke((Action)f.Close));
+        }
+
+        [Fact]
+        public void Segunda_via_gera_PDF_do_DANFE_com_chave_e_total()
+        {
+            Cupom("DANFE_NFCE_SAT_BK", 7, "35261211222333000181650010000000151000000157");
+            Tela.Roda(() => Tela.Menu(Tela.Principal(), "toolStripGerSAT"),
+                Tela.Em<Form_Controle_SAT_NFCE>(f =>
+                {
+                    Tela.Digita(f, "tx_onde_salvar", pasta);
+                    DataGridView g = (DataGridView)Tela.Campo(f, "dataGridView1");
+                    g.CurrentCell = g.Rows[0].Cells["PDF"];
+                    Chama(f, "dataGridView1_CellContentClick", g, new DataGridViewCellEventArgs(g.Columns["PDF"].Index, 0));
+                    f.BeginInvoke((Action)f.Close);
+                }));
+            string pdf = File.ReadAllText(Path.Combine(pasta, "Cupom_7.pdf"));
+            Assert.Contains("35261211222333000181650010000000151000000157", pdf);
+            Assert.Contains("R$ 25.50", pdf);
+        }
+
+        [Fact]
+        public void Copia_e_extracao_gravam_os_XML_do_periodo()
+        {
+            Cupom("DANFE_NFCE_SAT_BK", 1, "35000000000000000000000000000000000000000001");
+            Cupom("DANFE_NFCE_SAT_BK", 2, "35000000000000000000000000000000000000000002", 1);
+            Cupom("DANFE_NFCE_SAT_BK", 3, "35000000000000000000000000000000000000000003", 40);
+            Cupom("DANFE_NFCE_SAT_BK", 4, "35000000000000000000000000000000000000000004", 0, 99);
+            string extrai = Path.Combine(pasta, "extrai");
+            Directory.CreateDirectory(extrai);
+            Form_Main_Retaguarda principal = null;
+            Tela.Roda(() => Tela.Menu(principal = Tela.Principal(), "toolStripCopia_Danfe"),
+                Tela.Em<Form_Gera_Copia_XML>(f => { ((DateTimePicker)Tela.Campo(f, "data_inicio")).Value = DateTime.Today.AddDays(-2); Tela.Digita(f, "tx_pasta", pasta); Tela.Botao(f, "butt_gerar"); }),
+                Tela.Mensagem("GRAVADOS 2 ARQUIVOS XML"),
+                Tela.Em<Form_Gera_Copia_XML>(f => { f.Close(); Tela.Menu(principal, "toolStripExtraiXML"); }),
+                Tela.Em<Form_Extrair_XML>(f => { ((DateTimePicker)Tela.Campo(f, "data_inicio")).Value = DateTime.Today.AddDays(-50); Tela.Botao(f, "butt_consultar"); }),
+                Tela.Em<Form_Extrair_XML>(f => { Tela.Digita(f, "tx_pasta", extrai); Tela.Botao(f, "butt_gerar"); }),
+                Tela.Mensagem("EXTRAÍDOS 4 ARQUIVOS XML"),
+                Sai<Form_Extrair_XML>());
+            Assert.Equal(new[] { "35000000000000000000000000000000000000000001.xml", "35000000000000000000000000000000000000000002.xml" }, Directory.GetFiles(pasta).Select(Path.GetFileName).OrderBy(n => n));
+            Assert.Equal(Xml("35000000000000000000000000000000000000000002", "25.50").Length, File.ReadAllText(Path.Combine(pasta, "35000000000000000000000000000000000000000002.xml")).Length);
+            Assert.Equal(4, Directory.GetFiles(extrai).Length);
+        }
+
+        [Fact]
+        public void Email_leva_ao_contador_o_zip_dos_XML_do_mes()
+        {
+            Cupom("DANFE_NFCE_SAT_BK", 1, "35000000000000000000000000000000000000000011", DateTime.Today.Day);
+            foreach (string[] c in new[] { new[] { "EMAIL_SMTP", "127.0.0.1" }, new[] { "EMAIL_PORTA", "2525" }, new[] { "EMAIL_SSL", "False" }, new[] { "EMAIL_REMETENTE", "loja@teste.com" } })
+                Save_Get_Settings.SaveSetting("quaroNix", c[0], c[1]);
+            string recebidos = "/tmp/quaronix-smtp";
+            DateTime antes = DateTime.Now.AddSeconds(-1);
+            Tela.Roda(() => Tela.Menu(Tela.Principal(), "enviarXML"),
+                Tela.Em<Form_Email_XML>(f => { Tela.Digita(f, "tx_email", "contador@teste.com"); Tela.Botao(f, "butt_gerar"); }),
+                Tela.Mensagem("EMAIL ENVIADO PARA contador@teste.com COM 1 XML"),
+                Sai<Form_Email_XML>());
+            string eml = File.ReadAllText(new DirectoryInfo(recebidos).GetFiles("*.eml").Where(a => a.LastWriteTime >= antes).Single().FullName);
+            Assert.Contains("To: contador@teste.com", eml);
+            Assert.Contains(".zip", eml);
+            Assert.Equal("contador@teste.com", Save_Get_Settings.GetSetting("quaroNix", "EMAIL_CONTADOR", ""));
+        }
+    }
+}
