@@ -41,6 +41,20 @@ namespace quaroNix.Tests
             return Tela.Em<T>(f => f.BeginInvoke((Action)f.Close));
         }
 
+        // answers the open-file dialog (Mono's FileDialog) with the file given
+        private static Func<Form, bool> Arquivo(string caminho)
+        {
+            return f =>
+            {
+                if (f.GetType().Name != "DialogForm") return false;
+                object d = Tela.Campo(f, "owner");
+                ((ComboBox)Tela.Campo(d, "fileNameComboBox")).Text = caminho;
+                Button b = (Button)Tela.Campo(d, "openSaveButton");
+                b.BeginInvoke((Action)b.PerformClick);
+                return true;
+            };
+        }
+
         [Fact]
         public void Segunda_via_gera_PDF_do_DANFE_com_chave_e_total()
         {
@@ -98,6 +112,42 @@ namespace quaroNix.Tests
             Assert.Contains("To: contador@teste.com", eml);
             Assert.Contains(".zip", eml);
             Assert.Equal("contador@teste.com", Save_Get_Settings.GetSetting("quaroNix", "EMAIL_CONTADOR", ""));
+        }
+
+        [Fact]
+        public void Tabelas_fiscais_importadas_de_CSV_e_Excel_e_layout_errado_recusado()
+        {
+            File.WriteAllText("cfop.csv", "CFOP;DESCRICAO\n5102;VENDA DE MERCADORIA\n5405;VENDA COM ST\n");
+            File.WriteAllText("errado.csv", "CODIGO;NOME\n1;X\n");
+            var wb = new NPOI.XSSF.UserModel.XSSFWorkbook();
+            var sh = wb.CreateSheet("CEST");
+            string[][] linhas = { new[] { "CEST", "NCM", "DESCRICAO" }, new[] { "0300100", "84151011", "AR CONDICIONADO" } };
+            for (int i = 0; i < linhas.Length; i++) { var r = sh.CreateRow(i); for (int j = 0; j < 3; j++) r.CreateCell(j).SetCellValue(linhas[i][j]); }
+            using (FileStream fs = File.Create("cest.xlsx")) wb.Write(fs);
+            Banco.Executa("insert into TAB_CFOP (CFOP, DESCRICAO) values (1, 'ANTIGO')");
+            Banco.Executa("insert into TAB_NCM (NCM, DESCRICAO) values (1, 'ANTIGO')");
+            string dir = Environment.CurrentDirectory;
+            Tela.Roda(() => Tela.Menu(Tela.Principal(), "importarTabelasParaSATNFCe"),
+                Tela.Em<Form_Importar_SAT_NFCe>(f => Tela.Botao(f, "butt_cfop")), Arquivo(Path.Combine(dir, "cfop.csv")), Tela.Mensagem("IMPORTADOS 2 REGISTROS EM TAB_CFOP"),
+                Tela.Em<Form_Importar_SAT_NFCe>(f => Tela.Botao(f, "butt_cest")), Arquivo(Path.Combine(dir, "cest.xlsx")), Tela.Mensagem("IMPORTADOS 1 REGISTROS EM TAB_CEST"),
+                Tela.Em<Form_Importar_SAT_NFCe>(f => Tela.Botao(f, "butt_ncm")), Arquivo(Path.Combine(dir, "errado.csv")), Tela.Mensagem("PLANILHA FORA DO LAYOUT DE TAB_NCM, FALTA A COLUNA NCM"),
+                Sai<Form_Importar_SAT_NFCe>());
+            Assert.Equal("VENDA COM ST", Banco.Valor("select DESCRICAO from TAB_CFOP where CFOP = 5405"));
+            Assert.Equal(2, Convert.ToInt32(Banco.Valor("select count(*) from TAB_CFOP")));
+            Assert.Equal("84151011", Banco.Valor("select NCM from TAB_CEST where CEST = '0300100'"));
+            Assert.Equal("ANTIGO", Banco.Valor("select DESCRICAO from TAB_NCM"));
+        }
+
+        [Fact]
+        public void Impostos_IBPT_somados_por_NCM()
+        {
+            File.WriteAllText("ibpt.csv", "codigo;ex;tipo;descricao;nacionalfederal;importadosfederal;estadual;municipal\n0101.21.00;;0;CAVALOS;4,20;0,00;18,00;0,00\n");
+            string dir = Environment.CurrentDirectory;
+            Tela.Roda(() => Tela.Menu(Tela.Principal(), "importarImpostosPlanilhaIBPTToolStripMenuItem"),
+                Tela.Em<Form_Importar_IBPT>(f => Tela.Botao(f, "butt_abrir")), Arquivo(Path.Combine(dir, "ibpt.csv")),
+                Tela.Em<Form_Importar_IBPT>(f => Tela.Botao(f, "butt_guardar_IBPT")),
+                Tela.Em<Form_Importar_IBPT>(f => f.BeginInvoke((Action)f.Close)));
+            Assert.Equal(22.2m, Convert.ToDecimal(Banco.Valor("select IMPOSTO from TAB_IBPT where NCM = 1012100")));
         }
     }
 }
