@@ -78,6 +78,7 @@ namespace quaroNix
             this.CPF_CNPJ_NOME_CLIENTE = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.SEGUNDA_VIA = new System.Windows.Forms.DataGridViewButtonColumn();
             this.PDF = new System.Windows.Forms.DataGridViewButtonColumn();
+            this.Cancelar = new System.Windows.Forms.DataGridViewButtonColumn();
             this.label8 = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.DATAGRID_FALHA)).BeginInit();
@@ -158,13 +159,15 @@ namespace quaroNix
             this.CPF_CNPJ,
             this.CPF_CNPJ_NOME_CLIENTE,
             this.SEGUNDA_VIA,
-            this.PDF});
+            this.PDF,
+            this.Cancelar});
             this.dataGridView1.Location = new System.Drawing.Point(368, 15);
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.RowHeadersWidth = 20;
             this.dataGridView1.Size = new System.Drawing.Size(862, 264);
             this.dataGridView1.TabIndex = 70;
             this.dataGridView1.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellContentClick);
+            this.dataGridView1.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dataGridView1_CellFormatting);
             // 
             // ID_ERRO
             // 
@@ -526,6 +529,14 @@ namespace quaroNix
             this.PDF.UseColumnTextForButtonValue = true;
             this.PDF.Width = 70;
             // 
+            // Cancelar
+            // 
+            this.Cancelar.HeaderText = "Cancelar";
+            this.Cancelar.Name = "Cancelar";
+            this.Cancelar.Text = "Cancelar";
+            this.Cancelar.UseColumnTextForButtonValue = true;
+            this.Cancelar.Width = 70;
+            // 
             // label8
             // 
             this.label8.AutoSize = true;
@@ -626,6 +637,7 @@ namespace quaroNix
         private System.Windows.Forms.DataGridViewTextBoxColumn CPF_CNPJ_NOME_CLIENTE;
         private System.Windows.Forms.DataGridViewButtonColumn SEGUNDA_VIA;
         private System.Windows.Forms.DataGridViewButtonColumn PDF;
+        private System.Windows.Forms.DataGridViewButtonColumn Cancelar;
         private System.Windows.Forms.Label label8;
     }
 }

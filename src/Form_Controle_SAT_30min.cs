@@ -86,7 +86,7 @@ namespace quaroNix{
             // NFE. SAT_DATA is cast to date, so both ends of the range include the whole day.
             // NFCE_CABECALHO is not shown in the grid, but EMITE_2VIA_Click reads it from the
             // bound row.
-            string sql = "select ID, SEQUENCIAL_CONTA,SAT_NCFE,SAT_RET_VALOR_TOTAL_CFE,SAT_DATA_DANFE_GERADO, CPF_CNPJ, CPF_CNPJ_NOME_CLIENTE, NFCE_CABECALHO from DANFE_NFCE_SAT " +
+            string sql = "select ID, SEQUENCIAL_CONTA,SAT_NCFE,SAT_RET_VALOR_TOTAL_CFE,SAT_DATA_DANFE_GERADO, CPF_CNPJ, CPF_CNPJ_NOME_CLIENTE, NFCE_CABECALHO, NFCE_PROTOCOLO from DANFE_NFCE_SAT " +
                 "where   TIPO_CONTA <> 'NFE' and cast(DANFE_NFCE_SAT.SAT_DATA as date) >= '" + DATA_INICIO + "' AND cast(DANFE_NFCE_SAT.SAT_DATA as date) <= '" + DATA_FINAL + "' AND SAT_COMANDO=1 AND SAT_DANFE_GERADO=1 ORDER BY SEQUENCIAL_CONTA";
 
             OleDbCommand cmd = new OleDbCommand(sql, conn, dbTrans);

@@ -28,12 +28,17 @@ namespace quaroNix.Tests
         // a receipt issued (SAT_DANFE_GERADO=1) 'dias' days ago in DANFE_NFCE_SAT_BK, or a command row in DANFE_NFCE_SAT
         private static void Cupom(string tabela, int seq, string chave, int dias = 0, int gerado = 1, string protocolo = "")
         {
-            Banco.Executa("insert into " + tabela + " (PDV, SAT_COMANDO, TIPO_CONTA, SEQUENCIAL_CONTA, CPF_CNPJ, SAT_DANFE_GERADO, SAT_DATA, SAT_DATA_DANFE_GERADO, SAT_RET_VALOR_TOTAL_CFE, SAT_NCFE, SAT_CHAVE, SAT_XML, NFCE_CABECALHO, NFCE_PROTOCOLO) values (1, 1, 'BALCAO', " + seq + ", '', " + gerado + ", dateadd(" + -dias + " day to current_timestamp), dateadd(" + -dias + " day to current_timestamp), '25.50', '" + seq + "', '" + chave + "', '" + Xml(chave, "25.50") + "', 'LINHA 1|LINHA 2', '" + protocolo + "')");
+            string d = DateTime.Now.AddDays(-dias).ToString("yyyy-MM-dd HH:mm:ss");
+            Banco.Executa("insert into " + tabela + " (PDV, SAT_COMANDO, TIPO_CONTA, SEQUENCIAL_CONTA, CPF_CNPJ, SAT_DANFE_GERADO, SAT_DATA, SAT_DATA_DANFE_GERADO, SAT_RET_VALOR_TOTAL_CFE, SAT_NCFE, SAT_CHAVE, SAT_XML, NFCE_CABECALHO, NFCE_PROTOCOLO) values (1, 1, 'BALCAO', " + seq + ", '', " + gerado + ", timestamp '" + d + "', timestamp '" + d + "'" + ", '25.50', '" + seq + "', '" + chave + "', '" + Xml(chave, "25.50") + "', 'LINHA 1|LINHA 2', '" + protocolo + "')");
         }
 
-        private static void Chama(object f, string metodo, params object[] args)
+        // a click on the button cell 'coluna' of row 'linha' of the screen's dataGridView1
+        private static void Celula(Form f, string coluna, int linha)
         {
-            f.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, args);
+            DataGridView g = (DataGridView)Tela.Campo(f, "dataGridView1");
+            g.CurrentCell = g.Rows[linha].Cells[coluna];
+            MethodInfo m = f.GetType().GetMethod("dataGridView1_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            f.BeginInvoke((Action)(() => m.Invoke(f, new object[] { g, new DataGridViewCellEventArgs(g.Columns[coluna].Index, linha) })));
         }
 
         private static Func<Form, bool> Sai<T>() where T : Form
@@ -63,14 +68,36 @@ namespace quaroNix.Tests
                 Tela.Em<Form_Controle_SAT_NFCE>(f =>
                 {
                     Tela.Digita(f, "tx_onde_salvar", pasta);
-                    DataGridView g = (DataGridView)Tela.Campo(f, "dataGridView1");
-                    g.CurrentCell = g.Rows[0].Cells["PDF"];
-                    Chama(f, "dataGridView1_CellContentClick", g, new DataGridViewCellEventArgs(g.Columns["PDF"].Index, 0));
+                    Celula(f, "PDF", 0);
                     f.BeginInvoke((Action)f.Close);
                 }));
             string pdf = File.ReadAllText(Path.Combine(pasta, "Cupom_7.pdf"));
             Assert.Contains("35261211222333000181650010000000151000000157", pdf);
             Assert.Contains("R$ 25.50", pdf);
+        }
+
+        [Fact]
+        public void Cancelamento_em_30_min_pede_protocolo_e_devolve_o_estoque()
+        {
+            Variaveis_Globais.IMPRESSORA_PADRAO_WINDOWS = 0;
+            Variaveis_Globais.PORTA_SERIAL = "CUPSPDF";
+            Cupom("DANFE_NFCE_SAT", 5, "35000000000000000000000000000000000000000005", 0, 1, "135260000000001");
+            Cupom("DANFE_NFCE_SAT", 6, "35000000000000000000000000000000000000000006");
+            Banco.Executa("insert into TAB_PRODUTOS (CODIGO, QTE_ESTOQUE) values ('789', 10)");
+            Banco.Executa("insert into TAB_LOG_VENDA_CAIXA (SEQUENCIAL, DATA, CANCELADO) values (5, current_date, 0)");
+            Banco.Executa("insert into TAB_LOG_VENDA_PRODUTOS (SEQUENCIAL, CODIGO, QTE, DATA, ITEM_CANCELADO) values (5, '789', 2, current_date, 0)");
+            Tela.Roda(() => Tela.Menu(Tela.Principal(), "toolStripMenuItem11"),
+                Tela.Em<Form_Controle_SAT_30min>(f => Celula(f, "Cancelar", 1)),
+                Tela.Mensagem("sem o respectivo PROTOCOLO"),
+                Tela.Em<Form_Controle_SAT_30min>(f => Celula(f, "Cancelar", 0)),
+                // the fiscal server (SAT device) does the cancellation and marks the row generated
+                Tela.Em<Wait_Cupom_Fiscal>(f => Banco.Executa("update DANFE_NFCE_SAT set SAT_DANFE_GERADO = 1 where SEQUENCIAL_CONTA = 5")),
+                Tela.Em<Form_Controle_SAT_30min>(f => f.BeginInvoke((Action)f.Close)));
+            Assert.Equal(2, Convert.ToInt32(Banco.Valor("select SAT_COMANDO from DANFE_NFCE_SAT where SEQUENCIAL_CONTA = 5")));
+            Assert.Equal(1, Convert.ToInt32(Banco.Valor("select SAT_COMANDO from DANFE_NFCE_SAT where SEQUENCIAL_CONTA = 6")));
+            Assert.Equal(1, Convert.ToInt32(Banco.Valor("select CANCELADO from TAB_LOG_VENDA_CAIXA")));
+            Assert.Equal(1, Convert.ToInt32(Banco.Valor("select ITEM_CANCELADO from TAB_LOG_VENDA_PRODUTOS")));
+            Assert.Equal(12m, Convert.ToDecimal(Banco.Valor("select QTE_ESTOQUE from TAB_PRODUTOS")));
         }
 
         [Fact]
