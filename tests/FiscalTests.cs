@@ -60,6 +60,17 @@ namespace quaroNix.Tests
             };
         }
 
+        // the fiscal server (SAT device) answering the command row of sale 'seq' that Wait_Cupom_Fiscal waits for
+        private static Func<Form, bool> Servidor(int seq, string resposta)
+        {
+            return f =>
+            {
+                if (!(f is Wait_Cupom_Fiscal) || (int)Tela.Campo(f, "SEQUENCIAL_CONTA") != seq) return false;
+                Banco.Executa("update DANFE_NFCE_SAT set " + resposta + " where SEQUENCIAL_CONTA = " + seq);
+                return true;
+            };
+        }
+
         [Fact]
         public void Segunda_via_gera_PDF_do_DANFE_com_chave_e_total()
         {
@@ -90,14 +101,41 @@ namespace quaroNix.Tests
                 Tela.Em<Form_Controle_SAT_30min>(f => Celula(f, "Cancelar", 1)),
                 Tela.Mensagem("sem o respectivo PROTOCOLO"),
                 Tela.Em<Form_Controle_SAT_30min>(f => Celula(f, "Cancelar", 0)),
-                // the fiscal server (SAT device) does the cancellation and marks the row generated
-                Tela.Em<Wait_Cupom_Fiscal>(f => Banco.Executa("update DANFE_NFCE_SAT set SAT_DANFE_GERADO = 1 where SEQUENCIAL_CONTA = 5")),
+                Servidor(5, "SAT_DANFE_GERADO = 1"),
                 Tela.Em<Form_Controle_SAT_30min>(f => f.BeginInvoke((Action)f.Close)));
             Assert.Equal(2, Convert.ToInt32(Banco.Valor("select SAT_COMANDO from DANFE_NFCE_SAT where SEQUENCIAL_CONTA = 5")));
             Assert.Equal(1, Convert.ToInt32(Banco.Valor("select SAT_COMANDO from DANFE_NFCE_SAT where SEQUENCIAL_CONTA = 6")));
             Assert.Equal(1, Convert.ToInt32(Banco.Valor("select CANCELADO from TAB_LOG_VENDA_CAIXA")));
             Assert.Equal(1, Convert.ToInt32(Banco.Valor("select ITEM_CANCELADO from TAB_LOG_VENDA_PRODUTOS")));
             Assert.Equal(12m, Convert.ToDecimal(Banco.Valor("select QTE_ESTOQUE from TAB_PRODUTOS")));
+        }
+
+        [Fact]
+        public void Lote_do_Excel_grava_vendas_e_espera_cada_cupom()
+        {
+            Variaveis_Globais.IMPRESSORA_PADRAO_WINDOWS = 0;
+            Variaveis_Globais.PORTA_SERIAL = "CUPSPDF";
+            Banco.Executa("insert into TAB_SENHAS (SENHA_MESTRE, SENHA_SUPERVISOR_1) values ('M1', 'G1')");
+            Banco.Executa("insert into TAB_PRODUTOS (CODIGO, DESCRICAO, QTE_ESTOQUE) values ('789', 'CAFE', 10)");
+            Banco.Executa("insert into TAB_PRODUTOS (CODIGO, DESCRICAO, QTE_ESTOQUE) values ('790', 'ACUCAR', 10)");
+            File.WriteAllText("lote.csv", "CUPOM;CODIGO;QTE;UNITARIO\n1;789;2;10,50\n1;790;1;5\n2;789;1;10,50\n3;999;1;1\n");
+            string dir = Environment.CurrentDirectory;
+            object[] itens = null;
+            Tela.Roda(() => Tela.Menu(Tela.Principal(), "importaExcelEGeraCupomEmLoteToolStripMenuItem"),
+                Tela.Em<Form_Pede_Senha_Gerente>(f => { Tela.Digita(f, "tx_senha", "G1"); Tela.Botao(f, "btn_ok"); }),
+                Tela.Em<Form_Cupom_Fiscal_Lote>(f => { Tela.Digita(f, "tx_mensagem1", "LOJA"); Tela.Digita(f, "tx_mensagem2", "LOTE"); Tela.Botao(f, "butt_gerar"); }),
+                Arquivo(Path.Combine(dir, "lote.csv")),
+                Servidor(1, "SAT_DANFE_GERADO = 1"), Servidor(2, "SAT_DANFE_GERADO = 99, SAT_RET_MENSAGEM = 'REJEICAO 999'"),
+                Tela.Mensagem("CUPONS PROCESSADOS: 3, COM ERRO: 2"),
+                Tela.Em<Form_Cupom_Fiscal_Lote>(f => { itens = ((ListBox)Tela.Campo(f, "lst_resultado")).Items.Cast<object>().ToArray(); f.BeginInvoke((Action)f.Close); }));
+            Assert.Equal("CUPOM 1: GERADO, VENDA 1", itens[0]);
+            Assert.Contains("REJEICAO 999", (string)itens[1]);
+            Assert.Equal("CUPOM 3: PRODUTO 999 NÃO CADASTRADO", itens[2]);
+            Assert.Equal(26m, Convert.ToDecimal(Banco.Valor("select VALOR_VENDA from TAB_LOG_VENDA_CAIXA where SEQUENCIAL = 1")));
+            Assert.Equal(3, Convert.ToInt32(Banco.Valor("select count(*) from TAB_LOG_VENDA_PRODUTOS")));
+            Assert.Equal(7m, Convert.ToDecimal(Banco.Valor("select QTE_ESTOQUE from TAB_PRODUTOS where CODIGO = '789'")));
+            Assert.Equal("LOJA|LOTE|", Banco.Valor("select NFCE_CABECALHO from DANFE_NFCE_SAT where SEQUENCIAL_CONTA = 2"));
+            Assert.Equal(2, Convert.ToInt32(Banco.Valor("select count(*) from DANFE_NFCE_SAT")));
         }
 
         [Fact]
