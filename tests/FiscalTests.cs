@@ -36,9 +36,12 @@ namespace quaroNix.Tests
         private static void Celula(Form f, string coluna, int linha)
         {
             DataGridView g = (DataGridView)Tela.Campo(f, "dataGridView1");
-            g.CurrentCell = g.Rows[linha].Cells[coluna];
             MethodInfo m = f.GetType().GetMethod("dataGridView1_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic);
-            f.BeginInvoke((Action)(() => m.Invoke(f, new object[] { g, new DataGridViewCellEventArgs(g.Columns[coluna].Index, linha) })));
+            f.BeginInvoke((Action)(() =>
+            {
+                g.CurrentCell = g.Rows[linha].Cells[coluna];
+                m.Invoke(f, new object[] { g, new DataGridViewCellEventArgs(g.Columns[coluna].Index, linha) });
+            }));
         }
 
         private static Func<Form, bool> Sai<T>() where T : Form
@@ -75,16 +78,23 @@ namespace quaroNix.Tests
         public void Segunda_via_gera_PDF_do_DANFE_com_chave_e_total()
         {
             Cupom("DANFE_NFCE_SAT_BK", 7, "35261211222333000181650010000000151000000157");
+            Cupom("DANFE_NFCE_SAT_BK", 8, "");
+            // a CF-e-SAT is stored in Base64
+            Banco.Executa("update DANFE_NFCE_SAT_BK set SAT_XML = '" + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("<CFe><infCFe Id=\"CFe35261211222333000181590000000080000080000088\"><ide><nCFe>8</nCFe></ide><total><vCFe>12.00</vCFe></total></infCFe></CFe>")) + "' where SEQUENCIAL_CONTA = 8");
             Tela.Roda(() => Tela.Menu(Tela.Principal(), "toolStripGerSAT"),
                 Tela.Em<Form_Controle_SAT_NFCE>(f =>
                 {
                     Tela.Digita(f, "tx_onde_salvar", pasta);
                     Celula(f, "PDF", 0);
+                    Celula(f, "PDF", 1);
                     f.BeginInvoke((Action)f.Close);
                 }));
             string pdf = File.ReadAllText(Path.Combine(pasta, "Cupom_7.pdf"));
             Assert.Contains("35261211222333000181650010000000151000000157", pdf);
             Assert.Contains("R$ 25.50", pdf);
+            pdf = File.ReadAllText(Path.Combine(pasta, "Cupom_8.pdf"));
+            Assert.Contains("EXTRATO CF-e-SAT", pdf);
+            Assert.Contains("35261211222333000181590000000080000080000088", pdf);
         }
 
         [Fact]
@@ -165,12 +175,18 @@ namespace quaroNix.Tests
         public void Email_leva_ao_contador_o_zip_dos_XML_do_mes()
         {
             Cupom("DANFE_NFCE_SAT_BK", 1, "35000000000000000000000000000000000000000011", DateTime.Today.Day);
-            foreach (string[] c in new[] { new[] { "EMAIL_SMTP", "127.0.0.1" }, new[] { "EMAIL_PORTA", "2525" }, new[] { "EMAIL_SSL", "False" }, new[] { "EMAIL_REMETENTE", "loja@teste.com" } })
-                Save_Get_Settings.SaveSetting("quaroNix", c[0], c[1]);
             string recebidos = "/tmp/quaronix-smtp";
             DateTime antes = DateTime.Now.AddSeconds(-1);
             Tela.Roda(() => Tela.Menu(Tela.Principal(), "enviarXML"),
                 Tela.Em<Form_Email_XML>(f => { Tela.Digita(f, "tx_email", "contador@teste.com"); Tela.Botao(f, "butt_gerar"); }),
+                Tela.Mensagem("CADASTRE O SERVIDOR DE EMAIL"),
+                Tela.Em<Form_Email_XML>(f =>
+                {
+                    // as Form_EMAIL keeps them in config.ini
+                    foreach (string[] c in new[] { new[] { "EMAIL_SMTP", "127.0.0.1" }, new[] { "EMAIL_PORTA", "2525" }, new[] { "EMAIL_SSL", "False" }, new[] { "EMAIL_REMETENTE", "loja@teste.com" } })
+                        Save_Get_Settings.SaveSetting("quaroNix", c[0], c[1]);
+                    Tela.Botao(f, "butt_gerar");
+                }),
                 Tela.Mensagem("EMAIL ENVIADO PARA contador@teste.com COM 1 XML"),
                 Sai<Form_Email_XML>());
             string eml = File.ReadAllText(new DirectoryInfo(recebidos).GetFiles("*.eml").Where(a => a.LastWriteTime >= antes).Single().FullName);
@@ -218,6 +234,38 @@ namespace quaroNix.Tests
             Assert.True(vazio);
             Assert.Equal(1, Convert.ToInt32(Banco.Valor("select count(*) from TAB_IBPT")));
             Assert.Equal(22.2m, Convert.ToDecimal(Banco.Valor("select IMPOSTO from TAB_IBPT where NCM = 1012100")));
+        }
+
+        [Fact]
+        public void CFOP_confere_com_a_situacao_tributaria()
+        {
+            var simples = ValidaCFOP_SITRIB.RegimeTributario.SimplesNacional;
+            var normal = ValidaCFOP_SITRIB.RegimeTributario.RegimeNormal;
+            Assert.True(ValidaCFOP_SITRIB.Validar(5405, 500, simples).IsValid);
+            Assert.Contains("EXIGE CSOSN 500", ValidaCFOP_SITRIB.Validar(5405, 102, simples).Reason);
+            Assert.True(ValidaCFOP_SITRIB.Validar(5102, 0, normal).IsValid);
+            Assert.False(ValidaCFOP_SITRIB.Validar(5102, 60, normal).IsValid);
+            Assert.False(ValidaCFOP_SITRIB.Validar(5102, 102, normal).IsValid);
+        }
+
+        [Fact]
+        public void Reforma_tributaria_leva_NCM_e_aliquotas_aos_produtos()
+        {
+            Banco.Executa("insert into TAB_NCM (NCM, DESCRICAO) values (1012100, 'CAVALOS REPRODUTORES')");
+            Banco.Executa("insert into TAB_PRODUTOS (CODIGO, DESCRICAO, SAT_NCM) values ('789', 'CAVALO', 1012100)");
+            Banco.Executa("insert into TAB_PRODUTOS (CODIGO, DESCRICAO, SAT_NCM, RT_NCM) values ('790', 'OUTRO', 1012100, '22030000')");
+            Retorma_Tributaria.Class_RT_AtualizarBD.Atualizar_SAT_NCM_PARA_RT_NCM();
+            Assert.Equal("1012100", Banco.Valor("select RT_NCM from TAB_PRODUTOS where CODIGO = '789'"));
+            Assert.Equal("CAVALOS REPRODUTORES", Banco.Valor("select RT_NCM_DESCRICAO from TAB_PRODUTOS where CODIGO = '789'"));
+            Assert.Equal("22030000", Banco.Valor("select RT_NCM from TAB_PRODUTOS where CODIGO = '790'"));
+            Assert.Equal("CAVALOS REPRODUTORES", Retorma_Tributaria.Class_RT_AtualizarBD.PegaDescricaoNCM("1012100"));
+            Assert.True(Retorma_Tributaria.Class_RT_AtualizarBD.Atualizar_Tab_PRODUTOS_CBS_IBSE_IBS_CST_CLASSTRIB("790", 0.9m, 0.1m, 0m, 2m, 0m, 0m, 0m, "000", "000001"));
+            Assert.Equal(2m, Convert.ToDecimal(Banco.Valor("select RT_IS_SELETIVO from TAB_PRODUTOS where CODIGO = '790'")));
+            Assert.Equal(DBNull.Value, Banco.Valor("select RT_CST from TAB_PRODUTOS where CODIGO = '789'") ?? DBNull.Value);
+            // Ferramentas > Valida XML stays disabled
+            Form_Main_Retaguarda principal = null;
+            Tela.Roda(() => principal = Tela.Principal());
+            Assert.False(((ToolStripMenuItem)Tela.Campo(principal, "validaXMLDoSATToolStripMenuItem")).Enabled);
         }
     }
 }
