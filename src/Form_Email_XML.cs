@@ -49,7 +49,10 @@ namespace quaroNix
                 using (ZipArchive z = new ZipArchive(zip, ZipArchiveMode.Create, true))
                     foreach (string arquivo in arquivos)
                         using (Stream s = z.CreateEntry(Path.GetFileName(arquivo)).Open())
-                            s.Write(File.ReadAllBytes(arquivo), 0, (int)new FileInfo(arquivo).Length);
+                        {
+                            byte[] dados = File.ReadAllBytes(arquivo);
+                            s.Write(dados, 0, dados.Length);
+                        }
                 zip.Position = 0;
 
                 MimeMessage msg = new MimeMessage();
