@@ -4,6 +4,7 @@
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
 cd "$ROOT"
 bash scripts/firebird.sh || exit 1
+export http_proxy=http://127.0.0.1:8790; (setsid python3 stubs/iNotas/nuvem.py 8790 >/dev/null 2>&1 &) # the maker's cloud stand-in (quits when already running)
 dotnet build quaroNix.csproj -v q -nologo || exit 1
 mkdir -p "$HOME/quaronix/c:/lordafen_dados/XML/log" && cd "$HOME/quaronix"
 # the program's data folder c:\lordafen_dados\ (backups, exports): Mono's MONO_IOMAP maps file paths with

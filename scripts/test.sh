@@ -3,6 +3,7 @@
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
 cd "$ROOT"
 bash scripts/firebird.sh || exit 1
+export http_proxy=http://127.0.0.1:8790; (setsid python3 stubs/iNotas/nuvem.py 8790 >/dev/null 2>&1 &) # the maker's cloud stand-in (quits when already running)
 dotnet build tests/quaroNix.Tests.csproj -v q -nologo || exit 1
 RUNNER=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 export MONO_IOMAP=all LANG=pt_BR.UTF-8

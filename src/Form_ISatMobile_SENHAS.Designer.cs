@@ -16,13 +16,7 @@ namespace quaroNix
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(480, 360);
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
             this.Name = "Form_ISatMobile_SENHAS";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Cadastra Senhas para iNFCe Mobile";
             this.ResumeLayout(false);
         }

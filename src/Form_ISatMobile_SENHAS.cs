@@ -1,8 +1,7 @@
-using System.Windows.Forms;
-
 namespace quaroNix
 {
-    public partial class Form_ISatMobile_SENHAS : Form
+    // Senhas do App: a mesma TAB_SENHAS que Form_Senhas edita e que o Exportar envia à nuvem.
+    public partial class Form_ISatMobile_SENHAS : Form_Senhas
     {
         public Form_ISatMobile_SENHAS()
         {
