@@ -12,6 +12,7 @@ mkdir -p "$HOME/quaronix/c:/lordafen_dados/XML/log" "$HOME/quaronix/C:/lordaFen_
 # the program's data folder c:\lordafen_dados\ (backups, exports): Mono's MONO_IOMAP maps file paths with
 # backslashes to c:/lordafen_dados/..., but not the folder listings, which take the name as it is written
 for n in 'c:\lordafen_dados' 'c:\lordafen_dados\'; do [ -e "$n" ] || ln -s c:/lordafen_dados "$n"; done
+[ -e 'C:\lordaFen_Dados\XML\log' ] || ln -s C:/lordaFen_Dados/XML/log 'C:\lordaFen_Dados\XML\log'
 export MONO_IOMAP=all LANG=pt_BR.UTF-8 http_proxy=http://127.0.0.1:8790
 if [ -z "$DISPLAY" ]; then exec xvfb-run -a -s "-screen 0 1280x1024x24" mono "$ROOT/bin/Debug/net48/quaroNix.exe"; fi
 exec mono "$ROOT/bin/Debug/net48/quaroNix.exe"

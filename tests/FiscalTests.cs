@@ -15,7 +15,9 @@ namespace quaroNix.Tests
         public FiscalTests()
         {
             Banco.Novo();
-            Directory.CreateDirectory("C:/lordaFen_Dados/XML/log"); // EmiteNFeRepository's log folder, as scripts/start.sh makes it
+            // EmiteNFeRepository's log folder, as scripts/start.sh makes it (and by the name as written, for its listing)
+            Directory.CreateDirectory("C:/lordaFen_Dados/XML/log");
+            System.Diagnostics.Process.Start("ln", @"-s C:/lordaFen_Dados/XML/log ""C:\lordaFen_Dados\XML\log""").WaitForExit();
             pasta = Path.Combine(Environment.CurrentDirectory, "xml");
             Directory.CreateDirectory(pasta);
         }
