@@ -4,6 +4,7 @@
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
 cd "$ROOT"
 bash scripts/firebird.sh || exit 1
+bash scripts/cups.sh
 dotnet build quaroNix.csproj -v q -nologo || exit 1
 mkdir -p "$HOME/quaronix/c:/lordafen_dados/XML/log" && cd "$HOME/quaronix"
 # the program's data folder c:\lordafen_dados\ (backups, exports): Mono's MONO_IOMAP maps file paths with

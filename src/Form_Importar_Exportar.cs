@@ -2,13 +2,14 @@ using System;
 using System.Data;
 using System.Globalization;
 using System.IO;
-using System.Text;
 using System.Windows.Forms;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
 
 namespace quaroNix
 {
-    // Exporta o cadastro de produtos (TAB_PRODUTOS) para planilha CSV (separador ";", números com
-    // ponto) e importa uma planilha igual: altera o produto de mesmo CODIGO ou inclui.
+    // Exporta o cadastro de produtos (TAB_PRODUTOS) para planilha Excel (.xls, NPOI) e importa
+    // uma planilha igual: altera o produto de mesmo CODIGO ou inclui.
     public partial class Form_Importar_Exportar : Form
     {
         public Form_Importar_Exportar()
@@ -18,36 +19,57 @@ namespace quaroNix
 
         private void butt_exportar_Click(object sender, EventArgs e)
         {
-            SaveFileDialog ARQUIVO = new SaveFileDialog { Filter = "Planilha CSV (*.csv)|*.csv", FileName = "PRODUTOS.CSV" };
+            SaveFileDialog ARQUIVO = new SaveFileDialog { Filter = "Planilha Excel (*.xls)|*.xls", FileName = "PRODUTOS.XLS" };
             if (ARQUIVO.ShowDialog() != DialogResult.OK) return;
             DataTable TB = Class_Consulta_BD.Consulta("select * from TAB_PRODUTOS order by CODIGO");
             dataGridView1.DataSource = TB;
-            StringBuilder LINHAS = new StringBuilder();
-            string[] CAMPOS = new string[TB.Columns.Count];
-            for (int I = 0; I < CAMPOS.Length; I++) CAMPOS[I] = TB.Columns[I].ColumnName;
-            LINHAS.AppendLine(String.Join(";", CAMPOS));
-            foreach (DataRow LINHA in TB.Rows)
+            HSSFWorkbook PLANILHA = new HSSFWorkbook();
+            ISheet FOLHA = PLANILHA.CreateSheet("PRODUTOS");
+            IRow CABECALHO = FOLHA.CreateRow(0);
+            for (int I = 0; I < TB.Columns.Count; I++) CABECALHO.CreateCell(I).SetCellValue(TB.Columns[I].ColumnName);
+            for (int L = 0; L < TB.Rows.Count; L++)
             {
-                for (int I = 0; I < CAMPOS.Length; I++)
-                    CAMPOS[I] = LINHA[I] is DateTime ? ((DateTime)LINHA[I]).ToString("yyyy-MM-dd HH:mm:ss") : LINHA[I] is byte[] ? ""
-                        : Convert.ToString(LINHA[I], CultureInfo.InvariantCulture).Replace(";", ",").Replace("\r", " ").Replace("\n", " ");
-                LINHAS.AppendLine(String.Join(";", CAMPOS));
+                IRow LINHA = FOLHA.CreateRow(L + 1);
+                for (int I = 0; I < TB.Columns.Count; I++)
+                {
+                    object VALOR = TB.Rows[L][I];
+                    if (VALOR is DateTime) LINHA.CreateCell(I).SetCellValue(((DateTime)VALOR).ToString("yyyy-MM-dd HH:mm:ss"));
+                    else if (VALOR is decimal || VALOR is double || VALOR is float || VALOR is int || VALOR is short || VALOR is long) LINHA.CreateCell(I).SetCellValue(Convert.ToDouble(VALOR));
+                    else if (VALOR != DBNull.Value && !(VALOR is byte[])) LINHA.CreateCell(I).SetCellValue(VALOR.ToString());
+                }
             }
-            File.WriteAllText(ARQUIVO.FileName, LINHAS.ToString(), Encoding.UTF8);
+            using (FileStream SAIDA = File.Create(ARQUIVO.FileName)) PLANILHA.Write(SAIDA);
             lbl_registros.Text = "Exportados: " + TB.Rows.Count;
         }
 
         private void butt_importar_Click(object sender, EventArgs e)
         {
-            OpenFileDialog ARQUIVO = new OpenFileDialog { Filter = "Planilha CSV (*.csv)|*.csv" };
+            OpenFileDialog ARQUIVO = new OpenFileDialog { Filter = "Planilha Excel (*.xls)|*.xls" };
             if (ARQUIVO.ShowDialog() != DialogResult.OK) return;
-            string[] LINHAS = File.ReadAllLines(ARQUIVO.FileName, Encoding.UTF8);
-            if (LINHAS.Length == 0) return;
+            ISheet FOLHA;
+            try
+            {
+                using (FileStream ENTRADA = File.OpenRead(ARQUIVO.FileName)) FOLHA = new HSSFWorkbook(ENTRADA).GetSheetAt(0);
+            }
+            catch (Exception erro)
+            {
+                MessageBox.Show(erro.Message, "Importar Produtos", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
+            if (FOLHA.GetRow(0) == null) return;
             DataTable TB = new DataTable();
-            string[] CAMPOS = LINHAS[0].Split(';');
-            foreach (string CAMPO in CAMPOS) TB.Columns.Add(CAMPO.Trim().ToUpper());
-            for (int I = 1; I < LINHAS.Length; I++)
-                if (LINHAS[I].Trim() != "") TB.Rows.Add(LINHAS[I].Split(';'));
+            foreach (ICell CAMPO in FOLHA.GetRow(0)) TB.Columns.Add(CAMPO.ToString().Trim().ToUpper());
+            for (int L = 1; L <= FOLHA.LastRowNum; L++)
+            {
+                IRow LINHA = FOLHA.GetRow(L);
+                if (LINHA == null) continue;
+                DataRow NOVA = TB.Rows.Add();
+                for (int I = 0; I < TB.Columns.Count; I++)
+                {
+                    ICell C = LINHA.GetCell(I);
+                    NOVA[I] = C == null ? "" : C.CellType == CellType.Numeric ? C.NumericCellValue.ToString(CultureInfo.InvariantCulture) : C.ToString();
+                }
+            }
             dataGridView1.DataSource = TB;
             if (!TB.Columns.Contains("CODIGO"))
             {

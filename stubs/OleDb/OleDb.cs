@@ -1,9 +1,14 @@
 // Stand-in for System.Data.OleDb (Mono does not implement it): the members the program calls, handing on
 // to FirebirdSql.Data.FirebirdClient. As the OLE DB provider did, :NAME / @NAME placeholders outside quoted
-// text bind by position, in the order the parameters were added. Jet (Access) strings are not supported.
+// text bind by position, in the order the parameters were added. A Jet (Access .mdb) connection is read
+// with Debian's mdbtools: mdb-schema gives the column types, mdb-export the rows of "SELECT * FROM [table]".
 using System.Collections.Generic;
 using System.Data.Common;
+using System.Diagnostics;
+using System.Globalization;
+using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using FirebirdSql.Data.FirebirdClient;
 
 namespace System.Data.OleDb
@@ -34,7 +39,6 @@ namespace System.Data.OleDb
             {
                 if (fb != null) return fb;
                 var o = new OleDbConnectionStringBuilder(cs);
-                if ((o.Provider ?? "").IndexOf("Jet", StringComparison.OrdinalIgnoreCase) >= 0) throw new NotSupportedException("Provider não suportado: " + o.Provider);
                 string ds = o.DataSource ?? ""; int i = ds.IndexOf(':'); if (i == 1) i = -1;
                 string h = i > 0 ? ds.Substring(0, i) : "localhost"; int j = h.IndexOf('/');
                 var f = new FbConnectionStringBuilder { DataSource = j < 0 ? h : h.Substring(0, j), Database = ds.Substring(i + 1), UserID = o.G("User ID"), Password = o.G("Password"), Charset = o.G("ctype") ?? "UTF8", Dialect = 3, Pooling = false };
@@ -42,7 +46,25 @@ namespace System.Data.OleDb
                 return fb = new FbConnection(f.ToString());
             }
         }
-        public void Open() { F.Open(); }
+        internal string Jet { get { var o = new OleDbConnectionStringBuilder(cs); return (o.Provider ?? "").IndexOf("Jet", StringComparison.OrdinalIgnoreCase) >= 0 ? o.DataSource : null; } }
+        public void Open() { if (Jet != null) Mdb("mdb-ver", Jet); else F.Open(); }
+        internal static string Mdb(params string[] a)
+        {
+            var p = Process.Start(new ProcessStartInfo(a[0], string.Join(" ", a.Skip(1).Select(x => "\"" + x + "\""))) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, StandardOutputEncoding = Encoding.UTF8 });
+            string s = p.StandardOutput.ReadToEnd(), e = p.StandardError.ReadToEnd(); p.WaitForExit();
+            if (p.ExitCode != 0) throw new InvalidOperationException(e.Trim() + " (" + a.Last() + ")");
+            return s;
+        }
+        static readonly Dictionary<string, Type> Tipos = new Dictionary<string, Type> { { "Boolean", typeof(bool) }, { "Byte", typeof(byte) }, { "Integer", typeof(short) }, { "Long", typeof(int) },
+            { "Currency", typeof(decimal) }, { "Numeric", typeof(decimal) }, { "Single", typeof(float) }, { "Double", typeof(double) }, { "DateTime", typeof(DateTime) } };
+        internal DataTable Mdb(string sql)
+        {
+            string n = Regex.Match(sql, @"FROM\s+\[?(.+?)\]?\s*$", RegexOptions.IgnoreCase).Groups[1].Value; var t = new DataTable(n); Type y;
+            foreach (Match m in Regex.Matches(Mdb("mdb-schema", "-T", n, Jet), @"^\s+\[(.+?)\]\s+(\w+)", RegexOptions.Multiline)) t.Columns.Add(m.Groups[1].Value, Tipos.TryGetValue(m.Groups[2].Value, out y) ? y : typeof(string));
+            foreach (string l in Mdb("mdb-export", "-H", "-Q", "-B", "-d", "\x1f", "-R", "\x1e", "-D", "%Y-%m-%d %H:%M:%S", "-T", "%Y-%m-%d %H:%M:%S", Jet, n).Split(new[] { '\x1e' }, StringSplitOptions.RemoveEmptyEntries))
+                t.Rows.Add(l.Split('\x1f').Select((v, i) => v == "" ? DBNull.Value : Convert.ChangeType(v, t.Columns[i].DataType, CultureInfo.InvariantCulture)).ToArray());
+            return t;
+        }
         public void Close() { tx = null; if (fb != null) fb.Close(); }
         public OleDbTransaction BeginTransaction() { return tx = new OleDbTransaction(this, F.BeginTransaction()); }
         public void Dispose() { Close(); }
@@ -139,7 +161,11 @@ namespace System.Data.OleDb
         public OleDbCommand DeleteCommand { get; set; }
         public int Fill(DataTable t) { using (var c = SelectCommand.Fb()) return new FbDataAdapter(c).Fill(t); }
         public int Fill(DataSet d) { using (var c = SelectCommand.Fb()) return new FbDataAdapter(c).Fill(d); }
-        public int Fill(DataSet d, string n) { using (var c = SelectCommand.Fb()) return new FbDataAdapter(c).Fill(d, n); }
+        public int Fill(DataSet d, string n)
+        {
+            if (SelectCommand.Connection.Jet == null) using (var c = SelectCommand.Fb()) return new FbDataAdapter(c).Fill(d, n);
+            var t = SelectCommand.Connection.Mdb(SelectCommand.CommandText); t.TableName = n; d.Tables.Add(t); return t.Rows.Count;
+        }
         public void Dispose() { }
     }
 }
