@@ -15,9 +15,7 @@ namespace quaroNix.Tests
         public FiscalTests()
         {
             Banco.Novo();
-            // EmiteNFeRepository's log folder, as scripts/start.sh makes it (and by the name as written, for its listing)
-            Directory.CreateDirectory("C:/lordaFen_Dados/XML/log");
-            System.Diagnostics.Process.Start("ln", @"-s C:/lordaFen_Dados/XML/log ""C:\lordaFen_Dados\XML\log""").WaitForExit();
+            Directory.CreateDirectory("C:/lordaFen_Dados/XML/log"); // EmiteNFeRepository's log folder, as scripts/start.sh makes it
             pasta = Path.Combine(Environment.CurrentDirectory, "xml");
             Directory.CreateDirectory(pasta);
         }
@@ -89,8 +87,8 @@ namespace quaroNix.Tests
                     Tela.Digita(f, "tx_onde_salvar", pasta);
                     Celula(f, "PDF", 0);
                     Celula(f, "PDF", 1);
-                    f.BeginInvoke((Action)f.Close);
-                }));
+                }), // each click's DoEvents runs the next queued click (and Roda's timer) before its own PDF: close when both are written
+                f => File.Exists(Path.Combine(pasta, "Cupom_7.pdf")) && File.Exists(Path.Combine(pasta, "Cupom_8.pdf")) && f.BeginInvoke((Action)f.Close) != null);
             string pdf = File.ReadAllText(Path.Combine(pasta, "Cupom_7.pdf"));
             Assert.Contains("35261211222333000181650010000000151000000157", pdf);
             Assert.Contains("R$ 25.50", pdf);
