@@ -140,6 +140,7 @@ namespace quaroNix
 			try
 			{
 				this.Carrega_Combos();
+				this.Trata_Simples_Nacional();
 			}
 			catch
 			{

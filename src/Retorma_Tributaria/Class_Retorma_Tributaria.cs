@@ -1,26 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.Data.OleDb;
+using System.IO;
+using System.Linq;
+using Newtonsoft.Json;
 using velmeTix;
 
 namespace quaroNix.Retorma_Tributaria
 {
-    // Carga das tabelas da Reforma Tributaria (CST, cClassTrib, UF, municipios, NCM) e consulta das aliquotas.
-    // Sem fonte local das tabelas da Sefaz: as cargas nao alteram o banco, as aliquotas voltam zeradas
-    // e nenhum NCM e tributado pelo Imposto Seletivo. Roda dentro de Task.Run: nao toca em controles.
+    // Carga das tabelas da Reforma Tributaria a partir de dados locais: UFs do IBGE (fixas), municipios da TAB_IBGE
+    // importada, CST / cClassTrib dos arquivos JSON da Sefaz colocados na pasta do programa (tab_reforma_CST.json,
+    // tab_reforma_CST_IS.json, tab_reforma_cClassTrib.json, tab_reforma_cClassTrib_IS.json). Cada carga grava DATA.
+    // Roda dentro de Task.Run: nao toca em controles.
     public class Class_Retorma_Tributaria
     {
-        public void ObterTabela_CST() { }
-        public void ObterTabela_CST_ISELETIVO() { }
-        public void ObterTabela_cClassTrib() { }
-        public void ObterTabela_cClassTrib_ISeletivo() { }
-        public void ObterTabela_UF() { }
-        public void ObterTabela_Municipio_UF(string uf) { }
-        public void ObterTabela_NCM() { }
-        public void ObterTabela_IS_SELETIVO_para_TAB_NCM() { }
+        const string UFS = "11RORondônia|12ACAcre|13AMAmazonas|14RRRoraima|15PAPará|16APAmapá|17TOTocantins|21MAMaranhão|22PIPiauí|23CECeará|24RNRio Grande do Norte|25PBParaíba|26PEPernambuco|27ALAlagoas|28SESergipe|29BABahia|31MGMinas Gerais|32ESEspírito Santo|33RJRio de Janeiro|35SPSão Paulo|41PRParaná|42SCSanta Catarina|43RSRio Grande do Sul|50MSMato Grosso do Sul|51MTMato Grosso|52GOGoiás|53DFDistrito Federal";
 
-        public TAB_SO_IMPOSTOS ObterTabela_ImpostosReforma(string ufCodigo, string municipioCodigo)
+        static void Executa(string sql, params object[] valores)
         {
-            return new TAB_SO_IMPOSTOS();
+            OleDbConnection conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            conn.Open();
+            OleDbTransaction trans = conn.BeginTransaction();
+            try
+            {
+                OleDbCommand cmd = new OleDbCommand(sql, conn, trans);
+                foreach (object v in valores) cmd.Parameters.AddWithValue("P" + cmd.Parameters.Count, v);
+                cmd.ExecuteNonQuery();
+                trans.Commit();
+            }
+            catch { trans.Rollback(); throw; }
+            finally { conn.Close(); }
         }
 
+        // Troca o conteudo da tabela pelas linhas do arquivo (nada muda sem o arquivo).
+        static void Carrega<T>(string arquivo, string tabela, string colunas, Func<T, object[]> valores)
+        {
+            if (!File.Exists(arquivo)) return;
+            List<T> lista = JsonConvert.DeserializeObject<List<T>>(File.ReadAllText(arquivo));
+            Executa("delete from " + tabela);
+            foreach (T item in lista)
+                Executa("insert into " + tabela + " (DATA, " + colunas + ") values (current_timestamp" + string.Concat(colunas.Split(',').Select(c => ", ?")) + ")", valores(item));
+        }
+
+        public void ObterTabela_CST() { Carrega<tab_reforma_CST>("tab_reforma_CST.json", "TAB_REFORMA_CST", "CODIGO,DESCRICAO", c => new object[] { c.codigo, c.descricao }); }
+        public void ObterTabela_CST_ISELETIVO() { Carrega<tab_reforma_CST>("tab_reforma_CST_IS.json", "TAB_REFORMA_CST_IS", "CODIGO,DESCRICAO", c => new object[] { c.codigo, c.descricao }); }
+        public void ObterTabela_cClassTrib() { Carrega<tab_reforma_cClassTrib>("tab_reforma_cClassTrib.json", "TAB_REFORMA_CCLASSTRIB", "CODIGO,DESCRICAO,CST", c => new object[] { c.codigoClassificacaoTributaria, c.descricaoClassificacaoTributaria, c.codigoSituacaoTributaria }); }
+        public void ObterTabela_cClassTrib_ISeletivo() { Carrega<tab_reforma_cClassTrib_IS>("tab_reforma_cClassTrib_IS.json", "TAB_REFORMA_CCLASSTRIB_IS", "CODIGO,DESCRICAO", c => new object[] { c.codigo, c.descricao }); }
+
+        public void ObterTabela_UF()
+        {
+            foreach (string uf in UFS.Split('|'))
+                Executa("insert into TAB_REFORMA_UF (CODIGO, SIGLA, NOME) values (?, ?, ?)", Convert.ToInt32(uf.Substring(0, 2)), uf.Substring(2, 2), uf.Substring(4));
+        }
+
+        // A tabela guarda so as cidades da UF escolhida.
+        public void ObterTabela_Municipio_UF(string uf)
+        {
+            Executa("delete from TAB_REFORMA_MUNICIPIO_UF");
+            Executa("insert into TAB_REFORMA_MUNICIPIO_UF (CODIGO, NOME, DATA) select CODIGO, CIDADE, current_timestamp from TAB_IBGE where UPPER(UF) = ?", uf.ToUpper());
+        }
+
+        public void ObterTabela_NCM() { Executa("update TAB_NCM set DATA = current_timestamp"); }
+        public void ObterTabela_IS_SELETIVO_para_TAB_NCM() { }
+
+        // Aliquotas de teste de 2026 (LC 214/2025): CBS 0,9% e IBS estadual 0,1%, iguais em todo municipio.
+        public TAB_SO_IMPOSTOS ObterTabela_ImpostosReforma(string ufCodigo, string municipioCodigo)
+        {
+            return new TAB_SO_IMPOSTOS { DATA = DateTime.Now, CBS = 0.9m, IBS_ESTADUAL = 0.1m };
+        }
+
+        // Sem tabela local do Imposto Seletivo: nenhum NCM e tributado.
         public imposto_seletivo_por_NCM busca_imposto_seletivo_por_NCM(string ncm)
         {
             return new imposto_seletivo_por_NCM();
