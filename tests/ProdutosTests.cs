@@ -40,5 +40,53 @@ namespace quaroNix.Tests
             Assert.Equal("CAFE", Banco.Valor("select DESCRICAO from TAB_PRODUTOS where CODIGO = '1001'"));
             Assert.Equal(10.5m, Convert.ToDecimal(Banco.Valor("select UNITARIO from TAB_PRODUTOS where CODIGO = '1001'")));
         }
+
+        static void Produto(string codigo, string descricao, string unitario)
+        {
+            Banco.Executa("insert into TAB_PRODUTOS (CODIGO, DESCRICAO, UNITARIO, CUSTO, SETOR, COMANDA, TIPO_UNIDADE, ATIVO, QTE_ESTOQUE) values ('" + codigo + "', '" + descricao + "', " + unitario + ", 1, 1, 1, 'UN', 1, 5)");
+        }
+
+        static void Lista(params Func<Form, bool>[] passos)
+        {
+            var r = new System.Collections.Generic.List<Func<Form, bool>>(passos);
+            r.Add(Ok_Ate<Form_Produtos>(f => f.BeginInvoke((Action)f.Close)));
+            Tela.Roda(() => Tela.Menu(Tela.Principal(), "produtosToolStripMenuItem"), r.ToArray());
+        }
+
+        [Fact]
+        public void Altera_produto_e_guarda_o_preco_alterado()
+        {
+            Produto("1001", "CAFE", "10.5");
+            Lista(Tela.Em<Form_Produtos>(f => Tela.Botao(f, "butt_alterar")),
+                Ok_Ate<Form_Produtos_Aux>(f => { Preenche(f, "1001", "CAFE FORTE", "12,00"); f.GetType().GetMethod("tx_unitario_Leave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty }); Tela.Botao(f, "butt_incluir"); }));
+            Assert.Equal("CAFE FORTE", Banco.Valor("select DESCRICAO from TAB_PRODUTOS where CODIGO = '1001'"));
+            Assert.Equal(12m, Convert.ToDecimal(Banco.Valor("select UNITARIO from TAB_PRODUTOS where CODIGO = '1001'")));
+            Assert.Equal(12m, Convert.ToDecimal(Banco.Valor("select UNITARIO from TAB_PRECOS_ALTERADOS where CODIGO = '1001'")));
+        }
+
+        [Fact]
+        public void Exclui_produto_so_sem_movimento()
+        {
+            Produto("1001", "CAFE", "10.5");
+            Produto("1002", "ACUCAR", "4");
+            Banco.Executa("insert into TAB_LOG_VENDA_PRODUTOS (CODIGO) values ('1002')");
+            Lista(Tela.Em<Form_Produtos>(f => { Tela.Digita(f, "tx_procura", "ACUCAR"); Tela.Botao(f, "butt_excluir"); }),
+                Tela.Mensagem("NÃO PODE SER APAGADO"),
+                Tela.Em<Form_Produtos>(f => { Tela.Digita(f, "tx_procura", "CAFE"); Tela.Botao(f, "butt_excluir"); }),
+                Tela.Mensagem("CONFIRMA A EXCLUSÃO", "Yes"));
+            Assert.Equal(0, Convert.ToInt32(Banco.Valor("select count(*) from TAB_PRODUTOS where CODIGO = '1001'")));
+            Assert.Equal(1, Convert.ToInt32(Banco.Valor("select count(*) from TAB_PRODUTOS where CODIGO = '1002'")));
+        }
+
+        [Fact]
+        public void Descricao_vazia_e_recusada()
+        {
+            Lista(Tela.Em<Form_Produtos>(f => Tela.Botao(f, "butt_incluir")),
+                Ok_Ate<Form_Produtos_Aux>(f => { Preenche(f, "1001", "", "10,50"); Tela.Botao(f, "butt_incluir"); }),
+                Tela.Mensagem("existem campos sem preenchimento"),
+                Tela.Mensagem("Informar campo DESCRIÇÃO"),
+                Tela.Em<Form_Produtos_Aux>(f => f.BeginInvoke((Action)f.Close)));
+            Assert.Equal(0, Convert.ToInt32(Banco.Valor("select count(*) from TAB_PRODUTOS")));
+        }
     }
 }
