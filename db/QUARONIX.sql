@@ -301,6 +301,11 @@ CREATE TABLE TAB_CONVENIO_PAGAMENTOS (
     DATA_COMPRA                    TIMESTAMP
 );
 
+-- TAB_CORES  (cores para grade, Form_Cadastra_Cor)
+CREATE TABLE TAB_CORES (
+    CORES                          VARCHAR(30)
+);
+
 -- TAB_CPF_CNPJ  (confidence H)
 CREATE TABLE TAB_CPF_CNPJ (
     CPF_CNPJ                       VARCHAR(14) NOT NULL PRIMARY KEY,

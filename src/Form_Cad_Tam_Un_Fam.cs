@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace quaroNix
 {
-    // Cadastro das tabelas de uma coluna: UNIDADE (TAB_TIPO_UNIDADE), TAMANHO (TAB_TAMANHOS), FAMILIA (TAB_GRADE_FAMILIAS).
+    // Cadastro das tabelas de uma coluna: UNIDADE (TAB_TIPO_UNIDADE), TAMANHO (TAB_TAMANHOS), FAMILIA (TAB_GRADE_FAMILIAS), COR (TAB_CORES).
     public partial class Form_Cad_Tam_Un_Fam : Form
     {
         private string TABELA, CAMPO, TIPO;
@@ -17,6 +17,7 @@ namespace quaroNix
             switch (tipo)
             {
                 case "TAMANHO": TABELA = "TAB_TAMANHOS"; CAMPO = "TAMANHOS"; Text = "Tamanhos para grade"; break;
+                case "COR": TABELA = "TAB_CORES"; CAMPO = "CORES"; Text = "Cores para grade"; break;
                 case "FAMILIA": TABELA = "TAB_GRADE_FAMILIAS"; CAMPO = "FAMILIAS"; Text = "Famílias para grade"; break;
                 default: TABELA = "TAB_TIPO_UNIDADE"; CAMPO = "UNIDADE"; Text = "Tipos de unidades"; tx_nome.MaxLength = 10; break;
             }
@@ -85,7 +86,7 @@ namespace quaroNix
         {
             if (dataGridView1.CurrentRow == null) return;
             string nome = dataGridView1.CurrentRow.Cells[0].Value.ToString();
-            bool pode = TIPO == "TAMANHO" ? Class_Rotinas.Ve_Se_Tamanho_Pode_Ser_Apagado(nome)
+            bool pode = TIPO == "COR" ? Class_Rotinas.Ve_Se_Cor_Pode_Ser_Apagado(nome) : TIPO == "TAMANHO" ? Class_Rotinas.Ve_Se_Tamanho_Pode_Ser_Apagado(nome)
                 : TIPO == "FAMILIA" ? Class_Rotinas.Ve_Se_Familia_Pode_Ser_Apagado(nome) : Class_Rotinas.Ve_Se_Unidade_Pode_Ser_Apagado(nome);
             if (!pode)
             {

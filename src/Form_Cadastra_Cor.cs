@@ -1,13 +1,10 @@
-using System.Windows.Forms;
-
 namespace quaroNix
 {
-    // Cores para grade.
-    public partial class Form_Cadastra_Cor : Form
+    // Cores para grade: a tabela de uma coluna TAB_CORES(CORES), na mesma tela de unidades, tamanhos e familias.
+    public class Form_Cadastra_Cor : Form_Cad_Tam_Un_Fam
     {
-        public Form_Cadastra_Cor()
+        public Form_Cadastra_Cor() : base("COR", "")
         {
-            InitializeComponent();
         }
     }
 }

@@ -88,5 +88,66 @@ namespace quaroNix.Tests
                 Tela.Em<Form_Produtos_Aux>(f => f.BeginInvoke((Action)f.Close)));
             Assert.Equal(0, Convert.ToInt32(Banco.Valor("select count(*) from TAB_PRODUTOS")));
         }
+
+        static void Tecla(Form f, string metodo, Keys k)
+        {
+            f.GetType().GetMethod(metodo, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, new object[] { null, new KeyEventArgs(k) });
+        }
+
+        static void Menu(string item, params Func<Form, bool>[] passos)
+        {
+            Tela.Roda(() => Tela.Menu(Tela.Principal(), item), passos);
+        }
+
+        [Fact]
+        public void Gera_grade_a_partir_do_produto()
+        {
+            Banco.Executa("insert into TAB_TAMANHOS (TAMANHOS) values ('P')");
+            Banco.Executa("insert into TAB_TAMANHOS (TAMANHOS) values ('M')");
+            Banco.Executa("insert into TAB_CORES (CORES) values ('AZUL')");
+            Banco.Executa("insert into TAB_GRADE_FAMILIAS (FAMILIAS) values ('CAMISAS')");
+            Lista(Tela.Em<Form_Produtos>(f => Tela.Botao(f, "butt_incluir")),
+                Ok_Ate<Form_Produtos_Aux>(f => { Preenche(f, "2001", "CAMISA", "30,00"); Tela.Botao(f, "butt_grade"); }),
+                Tela.Em<Form_Produtos_Grade>(f => { foreach (string l in new[] { "lista_tamanhos", "lista_cores" }) { var c = (CheckedListBox)Tela.Campo(f, l); for (int j = 0; j < c.Items.Count; j++) c.SetItemChecked(j, true); } ((ComboBox)Tela.Campo(f, "combo_familia")).SelectedIndex = 0; Tela.Botao(f, "butt_gerar"); }),
+                Tela.Mensagem("FORAM GERADOS 2 PRODUTOS"),
+                Tela.Em<Form_Produtos_Aux>(f => f.BeginInvoke((Action)f.Close)));
+            Assert.Equal(2, Convert.ToInt32(Banco.Valor("select count(*) from TAB_PRODUTOS where COR = 'AZUL' and FAMILIA = 'CAMISAS' and UNITARIO = 30 and CODIGO in ('2001', '2002')")));
+        }
+
+        [Fact]
+        public void Cadastra_cor_e_unidade_sem_repetir()
+        {
+            Menu("toolStripMenuItem4", Tela.Em<Form_Cadastra_Cor>(f => { Tela.Digita(f, "tx_nome", "azul"); Tela.Botao(f, "butt_incluir"); }),
+                Tela.Em<Form_Cadastra_Cor>(f => f.BeginInvoke((Action)f.Close)));
+            Menu("toolStripMenuItem2", Tela.Em<Form_Cad_Tam_Un_Fam>(f => { Tela.Digita(f, "tx_nome", "UN"); Tela.Botao(f, "butt_incluir"); }),
+                Tela.Mensagem("JÁ ESTÁ CADASTRADO"),
+                Tela.Em<Form_Cad_Tam_Un_Fam>(f => { Tela.Digita(f, "tx_nome", "KG"); Tela.Botao(f, "butt_incluir"); }),
+                Tela.Em<Form_Cad_Tam_Un_Fam>(f => f.BeginInvoke((Action)f.Close)));
+            Assert.Equal("AZUL", Banco.Valor("select CORES from TAB_CORES"));
+            Assert.Equal(2, Convert.ToInt32(Banco.Valor("select count(*) from TAB_TIPO_UNIDADE")));
+        }
+
+        [Fact]
+        public void Inclui_NCM_que_falta()
+        {
+            Menu("incluirNCMQueNãoConstaNaTabelaImportadaToolStripMenuItem", Tela.Em<Form_NCM>(f => { Tela.Digita(f, "tx_ncm", "09011110"); Tela.Digita(f, "tx_descricao", "CAFE CRU"); Tela.Botao(f, "butt_incluir"); }),
+                Tela.Mensagem("NCM INCLUÍDO"),
+                Tela.Em<Form_NCM>(f => f.BeginInvoke((Action)f.Close)));
+            Assert.Equal("CAFE CRU", Banco.Valor("select DESCRICAO from TAB_NCM where NCM = 9011110"));
+        }
+
+        [Fact]
+        public void Altera_preco_e_reajusta_guardando_a_mudanca()
+        {
+            Produto("1001", "CAFE", "10");
+            Menu("toolStrip_altera_preco", Tela.Em<Form_Altera_Precos>(f => { Tela.Digita(f, "tx_codigo", "1001"); Tecla(f, "tx_codigo_KeyDown", Keys.Return); Tela.Digita(f, "tx_preco_novo", "11,00"); Tecla(f, "tx_preco_novo_KeyDown", Keys.Return); f.BeginInvoke((Action)f.Close); }));
+            Assert.Equal(11m, Convert.ToDecimal(Banco.Valor("select UNITARIO from TAB_PRODUTOS where CODIGO = '1001'")));
+            Menu("reajusteDePreçosToolStripMenuItem1", Tela.Em<Form_Reajusta_Precos>(f => { Tela.Digita(f, "tx_percentual", "10"); Tela.Botao(f, "butt_reajustar"); }),
+                Tela.Mensagem("CONFIRMA O REAJUSTE", "Yes"),
+                Tela.Mensagem("1 PRODUTO(S) REAJUSTADO(S)"),
+                Tela.Em<Form_Reajusta_Precos>(f => f.BeginInvoke((Action)f.Close)));
+            Assert.Equal(12.1m, Convert.ToDecimal(Banco.Valor("select UNITARIO from TAB_PRODUTOS where CODIGO = '1001'")));
+            Assert.Equal(2, Convert.ToInt32(Banco.Valor("select count(*) from TAB_PRECOS_ALTERADOS where CODIGO = '1001'")));
+        }
     }
 }
