@@ -788,6 +788,7 @@ CREATE TABLE TAB_PRODUTOS (
     IMPOSTO_TOTAL                  NUMERIC(15,4),
     DATA_VALIDADE                  TIMESTAMP,
     COR                            VARCHAR(30),
+    FOTO                           BLOB SUB_TYPE 0,
     TAMANHO                        VARCHAR(30),
     FAMILIA                        VARCHAR(30),
     ATIVO                          INTEGER,

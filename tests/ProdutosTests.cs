@@ -15,10 +15,10 @@ namespace quaroNix.Tests
             Banco.Executa("insert into TAB_COMANDAS (COMANDA, NOME_COMANDA) values (1, 'BAR')");
         }
 
-        // Answers OK to every message box until a T is on top, then acts on it.
+        // Answers OK to every message box until a T is on top (the product editor once its Load has ended), then acts on it.
         static Func<Form, bool> Ok_Ate<T>(Action<T> acao) where T : Form
         {
-            return f => { if (f.GetType().Name == "MessageBoxForm") { Tela.Clica(f, "OK"); return false; } return Tela.Em(acao)(f); };
+            return f => { if (f.GetType().Name == "MessageBoxForm") { Tela.Clica(f, "OK"); return false; } return (!(f is Form_Produtos_Aux) || !((CheckBox)Tela.Campo(f, "ck_e_substituicao")).Enabled) && Tela.Em(acao)(f); };
         }
 
         static void Preenche(Form f, string codigo, string descricao, string unitario)
@@ -43,7 +43,7 @@ namespace quaroNix.Tests
 
         static void Produto(string codigo, string descricao, string unitario)
         {
-            Banco.Executa("insert into TAB_PRODUTOS (CODIGO, DESCRICAO, UNITARIO, CUSTO, SETOR, COMANDA, TIPO_UNIDADE, ATIVO, QTE_ESTOQUE) values ('" + codigo + "', '" + descricao + "', " + unitario + ", 1, 1, 1, 'UN', 1, 5)");
+            Banco.Executa("insert into TAB_PRODUTOS (CODIGO, DESCRICAO, UNITARIO, CUSTO, SETOR, COMANDA, TIPO_UNIDADE, ATIVO, QTE_ESTOQUE, FORNECEDOR) values ('" + codigo + "', '" + descricao + "', " + unitario + ", 1, 1, 1, 'UN', 1, 5, 1)");
         }
 
         static void Lista(params Func<Form, bool>[] passos)
@@ -148,6 +148,51 @@ namespace quaroNix.Tests
                 Tela.Em<Form_Reajusta_Precos>(f => f.BeginInvoke((Action)f.Close)));
             Assert.Equal(12.1m, Convert.ToDecimal(Banco.Valor("select UNITARIO from TAB_PRODUTOS where CODIGO = '1001'")));
             Assert.Equal(2, Convert.ToInt32(Banco.Valor("select count(*) from TAB_PRECOS_ALTERADOS where CODIGO = '1001'")));
+        }
+
+        [Fact]
+        public void Clona_produto_com_novo_codigo()
+        {
+            Produto("1001", "CAFE", "10.5");
+            Lista(Tela.Em<Form_Produtos>(f => Tela.Botao(f, "butt_clonar")),
+                Ok_Ate<Form_Produtos_Aux>(f => { Preenche(f, "1003", "CAFE MOIDO", "9,00"); Tela.Botao(f, "butt_incluir"); }));
+            Assert.Equal(2, Convert.ToInt32(Banco.Valor("select count(*) from TAB_PRODUTOS where CODIGO in ('1001', '1003') and SETOR = 1")));
+        }
+
+        [Fact]
+        public void Altera_impostos_do_setor_em_grupo()
+        {
+            Produto("1001", "CAFE", "10");
+            Menu("toolStripMenu_CadastraAliquota", Tela.Em<Form_Produtos_Grupo>(f => { ((ComboBox)Tela.Campo(f, "combo_setor")).SelectedIndex = 0; Tela.Digita(f, "tx_cfop", "5102"); Tela.Digita(f, "tx_cst", "000"); Tela.Digita(f, "tx_cclasstrib", "000001"); Tela.Digita(f, "tx_cbs", "0,9"); Tela.Botao(f, "butt_gravar"); }),
+                Tela.Mensagem("CONFIRMA A ALTERAÇÃO", "Yes"), Tela.Mensagem("ALTERADOS"),
+                Tela.Em<Form_Produtos_Grupo>(f => f.BeginInvoke((Action)f.Close)));
+            Assert.Equal("5102 000001 0,9", Banco.Valor("select SAT_CFOP || ' ' || RT_CCLASSTRIB || ' ' || RT_CBS from TAB_PRODUTOS").ToString().Replace(".", ",").Replace("0,9000", "0,9"));
+        }
+
+        [Fact]
+        public void Grava_foto_do_produto()
+        {
+            Produto("1001", "CAFE", "10");
+            string arq = System.IO.Path.GetFullPath("foto.png");
+            using (var b = new System.Drawing.Bitmap(4, 4)) b.Save(arq, System.Drawing.Imaging.ImageFormat.Png);
+            Menu("fotosDosProdutosToolStripMenuItem", Tela.Em<Form_Fotografa>(f => { Tela.Digita(f, "tx_codigo", "1001"); Tecla(f, "tx_codigo_KeyDown", Keys.Return); Tela.Digita(f, "tx_arquivo", arq); Tela.Botao(f, "butt_gravar"); }),
+                Tela.Mensagem("FOTO GRAVADA"), Tela.Em<Form_Fotografa>(f => f.BeginInvoke((Action)f.Close)));
+            Assert.Equal(new System.IO.FileInfo(arq).Length, ((byte[])Banco.Valor("select FOTO from TAB_PRODUTOS")).Length);
+        }
+
+        [Fact]
+        public void Ficha_tecnica_e_falta_de_imposto()
+        {
+            Produto("1001", "PAO", "10");
+            Produto("1002", "FARINHA", "4");
+            Menu("toolStripFichaTecnica", Tela.Em<Form_Indice_Tecnico>(f => { Tela.Digita(f, "text_codigo", "1001"); Tecla(f, "text_codigo_KeyUp", Keys.Return); Tela.Botao(f, "butt_incluir"); }),
+                Tela.Em<Form_Indice_Tec_Aux>(f => { Tela.Digita(f, "tx_ingrediente", "1002"); Tela.Digita(f, "tx_qte", "0,5"); Tela.Botao(f, "butt_incluir"); }),
+                Tela.Em<Form_Indice_Tec_Aux>(f => f.BeginInvoke((Action)f.Close)),
+                Tela.Em<Form_Indice_Tecnico>(f => f.BeginInvoke((Action)f.Close)));
+            Assert.Equal(0.5m, Convert.ToDecimal(Banco.Valor("select QTE_INGREDIENTE from TAB_PRD_INDICE_TEC where CODIGO = '1001' and COD_INGREDIENTE = '1002'")));
+            string total = null;
+            Menu("toolStripMenuItem10", Tela.Em<Falta_imposto>(f => { total = ((Control)Tela.Campo(f, "lbl_total")).Text; f.BeginInvoke((Action)f.Close); }));
+            Assert.StartsWith("2 PRODUTO(S)", total);
         }
     }
 }
