@@ -94,6 +94,14 @@ namespace quaroNix.Tests
             f.GetType().GetMethod(metodo, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, new object[] { null, new KeyEventArgs(k) });
         }
 
+        // Shows the tab page that holds the control (a hidden button does not click), then clicks it.
+        static void Aba_Botao(Form f, string campo)
+        {
+            Control c = (Control)Tela.Campo(f, campo);
+            for (Control p = c.Parent; p != null; p = p.Parent) if (p is TabPage) ((TabControl)p.Parent).SelectedTab = (TabPage)p;
+            Tela.Botao(f, campo);
+        }
+
         static void Menu(string item, params Func<Form, bool>[] passos)
         {
             Tela.Roda(() => Tela.Menu(Tela.Principal(), item), passos);
@@ -193,6 +201,28 @@ namespace quaroNix.Tests
             string total = null;
             Menu("toolStripMenuItem10", Tela.Em<Falta_imposto>(f => { total = ((Control)Tela.Campo(f, "lbl_total")).Text; f.BeginInvoke((Action)f.Close); }));
             Assert.StartsWith("2 PRODUTO(S)", total);
+        }
+
+        [Fact]
+        public void Tabelas_da_reforma_e_pickers_de_CST_e_cClassTrib()
+        {
+            System.IO.File.WriteAllText("tab_reforma_CST.json", "[{codigo:'000',descricao:'Tributacao integral'},{codigo:'200',descricao:'Aliquota reduzida'}]");
+            System.IO.File.WriteAllText("tab_reforma_cClassTrib.json", "[{codigoClassificacaoTributaria:'000001',descricaoClassificacaoTributaria:'Integral',codigoSituacaoTributaria:'000'},{codigoClassificacaoTributaria:'200003',descricaoClassificacaoTributaria:'Cesta',codigoSituacaoTributaria:'200'}]");
+            int linhas = -1;
+            string cst = null, cclass = null;
+            Lista(Tela.Em<Form_Produtos>(f => Tela.Botao(f, "butt_incluir")),
+                Ok_Ate<Form_Produtos_Aux>(f => Aba_Botao(f, "rtbutt_buscarCST")),
+                Tela.Em<Form_Pega_Item_Digita>(f => Tecla(f, "Form_Pega_Item_Digita_KeyDown", Keys.Escape)),
+                Ok_Ate<Form_Produtos_Aux>(f => { cst = ((Control)Tela.Campo(f, "rttx_cst")).Text; Aba_Botao(f, "rtbutt_buscarCST"); }),
+                Tela.Em<Form_Pega_Item_Digita>(f => { Tela.Digita(f, "tx_procura", "200"); Tecla(f, "Form_Pega_Item_Digita_KeyDown", Keys.Return); }),
+                Ok_Ate<Form_Produtos_Aux>(f => Aba_Botao(f, "rtbutt_buscarCCLASSTRIB")),
+                Tela.Em<Form_Pega_Item_Digita>(f => { linhas = ((DataGridView)Tela.Campo(f, "dataGridView1")).Rows.Count; Tecla(f, "Form_Pega_Item_Digita_KeyDown", Keys.Return); }),
+                Ok_Ate<Form_Produtos_Aux>(f => { cst += "|" + ((Control)Tela.Campo(f, "rttx_cst")).Text; cclass = ((Control)Tela.Campo(f, "rttx_cClassTrib")).Text; f.BeginInvoke((Action)f.Close); }));
+            Assert.Equal(27, Convert.ToInt32(Banco.Valor("select count(*) from TAB_REFORMA_UF")));
+            Assert.Equal(2, Convert.ToInt32(Banco.Valor("select count(*) from TAB_REFORMA_CST where DATA is not null")));
+            Assert.Equal(1, linhas);
+            Assert.Equal("|200", cst.Substring(cst.IndexOf('|')));
+            Assert.Equal("200003", cclass);
         }
     }
 }
