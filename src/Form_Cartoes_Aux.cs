@@ -22,6 +22,8 @@ namespace quaroNix
         public Form_Cartoes_Aux(Form_Cartoes frm1, DataRow rw)
         {
             InitializeComponent();
+            // quem abre esta tela não a descarta: descartada ao fechar, o Mono não finaliza as mensagens dela sobre ela
+            FormClosed += (s, e) => BeginInvoke((Action)Dispose);
 
             m_parent = frm1;
             this.ROW_SELECIONADA = rw;

@@ -46,6 +46,7 @@ namespace quaroNix
             Form_Clientes_CPF_Aux f = new Form_Clientes_CPF_Aux(this, null);
             f.Tag = "INCLUIR";
             f.ShowDialog();
+            f.Dispose();
             Preenche_Datagrid();
         }
 
@@ -55,6 +56,7 @@ namespace quaroNix
             Form_Clientes_CPF_Aux f = new Form_Clientes_CPF_Aux(this, (dataGridView1.CurrentRow.DataBoundItem as DataRowView).Row);
             f.Tag = "ALTERAR";
             f.ShowDialog();
+            f.Dispose();
             Preenche_Datagrid();
         }
 

@@ -47,6 +47,7 @@ namespace quaroNix
             Form_Operadores_Aux f = new Form_Operadores_Aux(this, null);
             f.Tag = "INCLUIR";
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void butt_alterar_Click(object sender, EventArgs e)
@@ -55,6 +56,7 @@ namespace quaroNix
             Form_Operadores_Aux f = new Form_Operadores_Aux(this, (dataGridView1.CurrentRow.DataBoundItem as DataRowView).Row);
             f.Tag = "ALTERAR";
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void butt_excluir_Click(object sender, EventArgs e)

@@ -16,6 +16,8 @@ namespace quaroNix
         public Form_Recebe(string valor, string titulo)
         {
             InitializeComponent();
+            // quem abre esta tela não a descarta: descartada ao fechar, o Mono não finaliza as mensagens dela sobre ela
+            FormClosed += (s, e) => BeginInvoke((Action)Dispose);
             VALOR = Convert.ToDecimal(valor);
             lbl_titulo.Text = titulo;
             lbl_valor.Text = string.Format("{0:N2}", VALOR);

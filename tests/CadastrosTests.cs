@@ -165,13 +165,13 @@ namespace quaroNix.Tests
                 Tela.Mensagem("Dados Gravados"),
                 Cad.Fecha<Form_Clientes_CPF_Aux>(),
                 Tela.Em<Form_Clientes_CPF>(f => { Cad.Linha(f, "CPF_CNPJ", "11222333000181"); Tela.Botao(f, "butt_alterar"); }),
-                Tela.Em<Form_Clientes_CPF_Aux>(f => { Tela.Digita(f, "tx_razao", "LOJA X SA"); Tela.Botao(f, "butt_gravar"); }),
+                Tela.Em<Form_Clientes_CPF_Aux>(f => { Tela.Digita(f, "tx_fantasia", "LOJINHA"); Tela.Botao(f, "butt_gravar"); }),
                 Tela.Mensagem("Dados Gravados"),
                 Cad.Fecha<Form_Clientes_CPF_Aux>(),
-                Tela.Em<Form_Clientes_CPF>(f => { razao = (string)Banco.Valor("select NFE_RAZAOSOCIAL from TAB_CPF_CNPJ"); Cad.Linha(f, "CPF_CNPJ", "11222333000181"); Tela.Botao(f, "butt_excluir"); }),
+                Tela.Em<Form_Clientes_CPF>(f => { razao = (string)Banco.Valor("select NOME_FANTASIA from TAB_CPF_CNPJ"); Cad.Linha(f, "CPF_CNPJ", "11222333000181"); Tela.Botao(f, "butt_excluir"); }),
                 Tela.Mensagem("DESEJA MESMO APAGAR O CLIENTE", "OK"),
                 Cad.Fecha<Form_Clientes_CPF>());
-            Assert.Equal("LOJA X SA", razao);
+            Assert.Equal("LOJINHA", razao);
             Assert.Equal(0, Cad.Conta("select count(*) from TAB_CPF_CNPJ"));
         }
 

@@ -46,6 +46,7 @@ namespace quaroNix.Forms
             Form_Setor_Aux f = new Form_Setor_Aux(this, null);
             f.Tag = "INCLUIR";
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void butt_alterar_Click(object sender, EventArgs e)
@@ -54,6 +55,7 @@ namespace quaroNix.Forms
             Form_Setor_Aux f = new Form_Setor_Aux(this, (dataGridView1.CurrentRow.DataBoundItem as DataRowView).Row);
             f.Tag = "ALTERAR";
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void butt_excluir_Click(object sender, EventArgs e)
