@@ -299,20 +299,19 @@ namespace quaroNix
                     da.Fill(tblcx);
                     if (tblcx.Rows.Count > 0)
                     {
-                        String ultimo_id = "";
+                        var ultimo_id = new System.Collections.Generic.HashSet<string>();
                         String ultimo_id_loop = "";
 
                         foreach (DataRow row in tblcx.Rows)
                         {
                             ultimo_id_loop = row["ID_TAB_ENTRADA"].ToString();
 
-                            if (ultimo_id != ultimo_id_loop)
+                            if (ultimo_id.Add(ultimo_id_loop))
                             {
-                                ultimo_id = ultimo_id_loop;
                                 // The sale-level discount from TAB_LOG_VENDA_CAIXA repeats on
                                 // every product row of the same sale after the join. It is added
-                                // only when ID_TAB_ENTRADA differs from the previous row's, so
-                                // consecutive rows of one sale count it once.
+                                // the first time each ID_TAB_ENTRADA is met, so each sale counts
+                                // it once even when its rows are not consecutive.
                                 TOTAL_DESCONTOS += Convert.ToDecimal(row["DESCONTOS"].ToString());
 
                             }
