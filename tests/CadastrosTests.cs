@@ -176,6 +176,21 @@ namespace quaroNix.Tests
         }
 
         [Fact]
+        public void Clientes_CPF_Buscar_na_Web_preenche_o_cliente_pelo_CNPJ()
+        {
+            string cidade = null;
+            Cad.Abre("toolStrip_Clientes_CPF",
+                Tela.Em<Form_Clientes_CPF>(f => Tela.Botao(f, "butt_incluir")),
+                Tela.Em<Form_Clientes_CPF_Aux>(f => { Tela.Digita(f, "tx_cnpj", "11.222.333/0001-81"); Tela.Botao(f, "btn_buscar_web"); }),
+                Tela.Em<Form_Clientes_CPF_Aux>(f => { cidade = ((Control)Tela.Campo(f, "tx_cidade")).Text + "/" + ((Control)Tela.Campo(f, "tx_uf")).Text; Tela.Botao(f, "butt_gravar"); }),
+                Tela.Mensagem("Dados Gravados"),
+                Cad.Fecha<Form_Clientes_CPF_Aux>(),
+                Cad.Fecha<Form_Clientes_CPF>());
+            Assert.Equal("Campinas/SP", cidade);
+            Assert.Equal("PADARIA PAO QUENTE LTDA|RUA DAS FLORES|120|3509502|244123456119", (string)Banco.Valor("select coalesce(NFE_RAZAOSOCIAL, '') || '|' || coalesce(NFE_ENDERECO, '') || '|' || coalesce(NFE_NUMERO, '') || '|' || coalesce(NFE_IBGE_CIDADE, '') || '|' || coalesce(NFE_INSCRICAOESTADUAL, '') from TAB_CPF_CNPJ"));
+        }
+
+        [Fact]
         public void Comandas_inclui_altera_e_apaga()
         {
             string nome = null;
