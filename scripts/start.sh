@@ -5,10 +5,10 @@ ROOT=$(cd "$(dirname "$0")/.." && pwd)
 cd "$ROOT"
 bash scripts/firebird.sh || exit 1
 bash scripts/impressora.sh
-. stubs/CNPJ/cnpjws.sh
 (echo > /dev/tcp/127.0.0.1/2525) 2>/dev/null || (setsid python3 stubs/SMTP/receptor.py /tmp/quaronix-smtp >/dev/null 2>&1 &)
 (setsid python3 stubs/iNotas/nuvem.py 8790 >/dev/null 2>&1 &) # the maker's cloud stand-in (quits when already running)
 dotnet build quaroNix.csproj -v q -nologo || exit 1
+. stubs/CNPJ/cnpjws.sh
 mkdir -p "$HOME/quaronix/c:/lordafen_dados/XML/log" "$HOME/quaronix/C:/lordaFen_Dados/XML/log" && cd "$HOME/quaronix"
 # the program's data folder c:\lordafen_dados\ (backups, exports): Mono's MONO_IOMAP maps file paths with
 # backslashes to c:/lordafen_dados/..., but not the folder listings, which take the name as it is written

@@ -4,10 +4,10 @@ ROOT=$(cd "$(dirname "$0")/.." && pwd)
 cd "$ROOT"
 bash scripts/firebird.sh || exit 1
 bash scripts/impressora.sh
-. stubs/CNPJ/cnpjws.sh
 (echo > /dev/tcp/127.0.0.1/2525) 2>/dev/null || (setsid python3 stubs/SMTP/receptor.py /tmp/quaronix-smtp >/dev/null 2>&1 &)
 (setsid python3 stubs/iNotas/nuvem.py 8790 >/dev/null 2>&1 &) # the maker's cloud stand-in (quits when already running)
 dotnet build tests/quaroNix.Tests.csproj -v q -nologo || exit 1
+. stubs/CNPJ/cnpjws.sh
 RUNNER=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 export MONO_IOMAP=all LANG=pt_BR.UTF-8 http_proxy=http://127.0.0.1:8790
 LOG=$(mktemp /tmp/quaronix-tests.XXXX)
