@@ -231,9 +231,10 @@ namespace quaroNix.Tests
             Produto("1001", "REFRIGERANTE", "5");
             Banco.Executa("update TAB_PRODUTOS set RT_NCM = '22021000'");
             Banco.Executa("insert into TAB_NCM (NCM, DESCRICAO) values (22021000, 'AGUAS')");
-            Menu("cad_ImpostoSeletivo", Tela.Em<quaroNix.Retorma_Tributaria.Form_Cadastrar_ISELETIVO>(f => {
-                    f.GetType().GetMethod("dataGridView1_CellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, new object[] { null, new DataGridViewCellEventArgs(0, 0) });
-                    Tela.Digita(f, "rttx_cstIs", "000"); Tela.Digita(f, "rttx_cClassTribIs", "000001"); Tela.Digita(f, "tx_iseletivo", "2,00"); Tela.Botao(f, "butt_gravar_para_todos"); }),
+            // the list of NCMs fills after the screen's own wait window: act once it has its row
+            Menu("cad_ImpostoSeletivo", f => f is quaroNix.Retorma_Tributaria.Form_Cadastrar_ISELETIVO && ((DataGridView)Tela.Campo(f, "dataGridView1")).Rows.Count > 0 && Tela.Em<quaroNix.Retorma_Tributaria.Form_Cadastrar_ISELETIVO>(g => {
+                    g.GetType().GetMethod("dataGridView1_CellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(g, new object[] { null, new DataGridViewCellEventArgs(0, 0) });
+                    Tela.Digita(g, "rttx_cstIs", "000"); Tela.Digita(g, "rttx_cClassTribIs", "000001"); Tela.Digita(g, "tx_iseletivo", "2,00"); Tela.Botao(g, "butt_gravar_para_todos"); })(f),
                 Ok_Ate<quaroNix.Retorma_Tributaria.Form_Cadastrar_ISELETIVO>(f => f.BeginInvoke((Action)f.Close)));
             Assert.Equal(2m, Convert.ToDecimal(Banco.Valor("select RT_IS_SELETIVO from TAB_PRODUTOS where RT_CSTIS_SELETIVO = '000'")));
         }
