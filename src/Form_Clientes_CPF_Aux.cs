@@ -470,6 +470,7 @@ namespace quaroNix
             }
             else
                 tx_cnpj.Mask = "";
+            tx_cnpj.Text = v_cpf_cnpj; // Mono's MaskedTextBox drops the text when its mask changes
         }
 
         private void tx_ie_KeyUp(object sender, KeyEventArgs e)

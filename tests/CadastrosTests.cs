@@ -187,7 +187,7 @@ namespace quaroNix.Tests
                 Cad.Fecha<Form_Clientes_CPF_Aux>(),
                 Cad.Fecha<Form_Clientes_CPF>());
             Assert.Equal("Campinas/SP", cidade);
-            Assert.Equal("PADARIA PAO QUENTE LTDA|RUA DAS FLORES|120|3509502|244123456119", (string)Banco.Valor("select coalesce(NFE_RAZAOSOCIAL, '') || '|' || coalesce(NFE_ENDERECO, '') || '|' || coalesce(NFE_NUMERO, '') || '|' || coalesce(NFE_IBGE_CIDADE, '') || '|' || coalesce(NFE_INSCRICAOESTADUAL, '') from TAB_CPF_CNPJ"));
+            Assert.Equal("11222333000181|PADARIA PAO QUENTE LTDA|RUA DAS FLORES|120|3509502|244123456119", (string)Banco.Valor("select coalesce(CPF_CNPJ, '') || '|' || coalesce(NFE_RAZAOSOCIAL, '') || '|' || coalesce(NFE_ENDERECO, '') || '|' || coalesce(NFE_NUMERO, '') || '|' || coalesce(NFE_IBGE_CIDADE, '') || '|' || coalesce(NFE_INSCRICAOESTADUAL, '') from TAB_CPF_CNPJ"));
         }
 
         [Fact]
