@@ -111,7 +111,7 @@ namespace quaroNix
             }
         }
 
-        private void atualizar_datagrid()
+        protected virtual void atualizar_datagrid()
         {
             m_parent.Preenche_Datagrid();
         }
