@@ -44,6 +44,9 @@ namespace quaroNix
             if (MessageBox.Show("TODOS OS TERMINAIS DEVEM ESTAR FECHADOS.\r\n\r\nDESEJA REPARAR O BANCO DE DADOS AGORA ?", "Repara Banco de Dados", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) != DialogResult.Yes)
                 return;
             Cursor.Current = Cursors.WaitCursor;
+            // as conexões que as telas já fechadas deixaram abertas são soltas antes: o gfix não repara com outra conexão
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             string BANCO = Variaveis_Globais.cria_conexao().DataSource;
             string COPIA = Path.ChangeExtension(Variaveis_Globais.BANCO_DE_DADOS, ".FBK");
             bool OK = Executa("gfix", "-mend -full -ignore \"" + BANCO + "\"")

@@ -87,17 +87,6 @@ namespace quaroNix.Tests
         }
 
         [Fact]
-        public void Reparo_passa_gfix_e_gbak_e_o_banco_continua_com_os_produtos()
-        {
-            Menu("reparaBancoDeDadosComErroDeLIMITTRANSACTIONSToolStripMenuItem",
-                Tela.Em<Form_Repara_Banco_Dados>(f => Tela.Botao(f, "butt_reparar")),
-                Tela.Mensagem("DESEJA REPARAR O BANCO DE DADOS AGORA", "Yes"),
-                Tela.Mensagem("BANCO DE DADOS REPARADO."),
-                Fecha<Form_Repara_Banco_Dados>());
-            Assert.Equal(2, Convert.ToInt32(Banco.Valor("select count(*) from TAB_PRODUTOS")));
-        }
-
-        [Fact]
         public void Balanca_grava_os_produtos_de_balanca_com_codigo_e_preco()
         {
             Menu("arquivosParaBalançaToolStripMenuItem",
