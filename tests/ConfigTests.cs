@@ -13,7 +13,7 @@ namespace quaroNix.Tests
         public ConfigTests()
         {
             Banco.Novo();
-            Banco.Executa("insert into TAB_SENHAS (SENHA_MESTRE, SENHA_SUPERVISOR_1) values ('M1', 'G1')");
+            Banco.Executa("update TAB_SENHAS set SENHA_MESTRE = 'M1', SENHA_SUPERVISOR_1 = 'G1'");
         }
 
         private static Func<Form, bool> Fecha<T>() where T : Form

@@ -125,7 +125,7 @@ namespace quaroNix.Tests
         {
             Variaveis_Globais.IMPRESSORA_PADRAO_WINDOWS = 0;
             Variaveis_Globais.PORTA_SERIAL = "CUPSPDF";
-            Banco.Executa("insert into TAB_SENHAS (SENHA_MESTRE, SENHA_SUPERVISOR_1) values ('M1', 'G1')");
+            Banco.Executa("update TAB_SENHAS set SENHA_MESTRE = 'M1', SENHA_SUPERVISOR_1 = 'G1'");
             Banco.Executa("insert into TAB_PRODUTOS (CODIGO, DESCRICAO, QTE_ESTOQUE) values ('789', 'CAFE', 10)");
             Banco.Executa("insert into TAB_PRODUTOS (CODIGO, DESCRICAO, QTE_ESTOQUE) values ('790', 'ACUCAR', 10)");
             File.WriteAllText("lote.csv", "CUPOM;CODIGO;QTE;UNITARIO\n1;789;2;10,50\n1;790;1;5\n2;789;1;10,50\n3;999;1;1\n");

@@ -15,7 +15,7 @@ namespace quaroNix.Tests
         public INotasTests()
         {
             Banco.Novo();
-            Banco.Executa("insert into TAB_SENHAS (SENHA_MESTRE, SENHA_SUPERVISOR_1, SENHA_RELATORIOS, SENHA_TECLA_PROG, SENHA_TECLA_CAN, SENHA_TECLA_RECEBE, SENHA_TECLA_PAG) values ('M1', 'G1', 0, 1, 0, 0, 0)");
+            Banco.Executa("update TAB_SENHAS set SENHA_MESTRE = 'M1', SENHA_SUPERVISOR_1 = 'G1', SENHA_TECLA_PROG = 1");
         }
 
         // Runs the main window's handler, answers the manager password, then the screen's answers.

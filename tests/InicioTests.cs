@@ -62,7 +62,7 @@ namespace quaroNix.Tests
         public void Senhas_do_operador_e_do_gerente_abrem_so_com_a_senha_certa()
         {
             Banco.Executa("insert into TAB_OPERADORES (CODIGO_OPERADOR, NOME_OPERADOR, SENHA_OPERADOR, PODE_CADASTRAR_PRODUTO, PODE_DAR_ENTRADA_ESTOQUE, PODE_ALTERAR_BANCO_DADOS) values (5, 'MARIA', '555', 0, 0, 1)");
-            Banco.Executa("insert into TAB_SENHAS (SENHA_MESTRE, SENHA_SUPERVISOR_1) values ('M1', 'G1')");
+            Banco.Executa("update TAB_SENHAS set SENHA_MESTRE = 'M1', SENHA_SUPERVISOR_1 = 'G1'");
             Form_Main_Retaguarda principal = null;
             Tela.Roda(() => { principal = new Form_Main_Retaguarda(); principal.Show(); }, Primeiro_Inicio("555",
                 Tela.Em<Form_Main_Retaguarda>(f => Tela.Menu(f, "entradaEmEstoqueToolStripMenuItem")),
@@ -91,6 +91,39 @@ namespace quaroNix.Tests
             Assert.Equal("127.0.0.1", Save_Get_Settings.GetSetting("quaroNix", "nome_servidor", ""));
             Assert.False(Variaveis_Globais.LICENCA_VALIDADA);
             Assert.True(principal.IsDisposed);
+        }
+
+        [Fact]
+        public void Reparo_depois_do_inicio_passa_gfix_e_gbak_e_mantem_os_produtos()
+        {
+            Banco.Executa("insert into TAB_PRODUTOS (CODIGO, DESCRICAO) values ('789', 'SABAO EM PO')");
+            string log = null;
+            Tela.Roda(() => new Form_Main_Retaguarda().Show(), Primeiro_Inicio("123456",
+                Tela.Em<Form_Main_Retaguarda>(f => Tela.Menu(f, "reparaBancoDeDadosComErroDeLIMITTRANSACTIONSToolStripMenuItem")),
+                Tela.Em<Form_Repara_Banco_Dados>(f => Tela.Botao(f, "butt_reparar")),
+                Tela.Mensagem("DESEJA REPARAR O BANCO DE DADOS AGORA", "Yes"),
+                Tela.Mensagem("BANCO DE DADOS REPARADO."),
+                Tela.Em<Form_Repara_Banco_Dados>(f => log = ((TextBox)Tela.Campo(f, "tx_log")).Text)));
+            Assert.Contains("gfix -mend", log);
+            Assert.Contains("gbak -replace", log);
+            Assert.Equal("SABAO EM PO", Banco.Valor("select DESCRICAO from TAB_PRODUTOS"));
+        }
+
+        [Fact]
+        public void Banco_novo_abre_Senhas_com_a_senha_mestre_inicial_e_depois_so_com_a_trocada()
+        {
+            Tela.Roda(() => new Form_Main_Retaguarda().Show(), Primeiro_Inicio("123456",
+                Tela.Em<Form_Main_Retaguarda>(f => Tela.Menu(f, "sENHASToolStripMenuItem")),
+                Tela.Em<Form_Pede_Senha_Mestre>(f => { Tela.Digita(f, "tx_senha", "999999"); Tela.Botao(f, "btn_ok"); }),
+                Tela.Em<Form_Senhas>(f => { Tela.Digita(f, "tx_senha_mestre", "M7"); Tela.Botao(f, "butt_gravar"); }),
+                Tela.Mensagem("SENHAS GRAVADAS"),
+                Tela.Em<Form_Main_Retaguarda>(f => Tela.Menu(f, "sENHASToolStripMenuItem")),
+                Tela.Em<Form_Pede_Senha_Mestre>(f => { Tela.Digita(f, "tx_senha", "999999"); Tela.Botao(f, "btn_ok"); }),
+                Tela.Mensagem("SENHA INVÁLIDA"),
+                Tela.Em<Form_Main_Retaguarda>(f => Tela.Menu(f, "sENHASToolStripMenuItem")),
+                Tela.Em<Form_Pede_Senha_Mestre>(f => { Tela.Digita(f, "tx_senha", "M7"); Tela.Botao(f, "btn_ok"); }),
+                Tela.Em<Form_Senhas>(f => f.BeginInvoke((Action)f.Close))));
+            Assert.Equal("M7;111111", Banco.Valor("select SENHA_MESTRE || ';' || SENHA_SUPERVISOR_1 from TAB_SENHAS"));
         }
     }
 }
