@@ -15,7 +15,7 @@ namespace quaroNix
         /// tx_codigo. Every guard below returns before the connection is opened, so a rejected form
         /// leaves the database untouched.
         /// </summary>
-        private void butt_incluir_Click(object sender, EventArgs e)
+        internal void butt_incluir_Click(object sender, EventArgs e)
         {
             // One combined test over all required fields. It decides only whether to stop; the
             // per-field messages below are shown afterwards so the user sees every missing item.

@@ -452,6 +452,8 @@ namespace quaroNix
             // ck_ativo
             // 
             this.ck_ativo.AutoSize = true;
+            this.ck_ativo.Checked = true;
+            this.ck_ativo.CheckState = System.Windows.Forms.CheckState.Checked;
             this.ck_ativo.Location = new System.Drawing.Point(580, 10);
             this.ck_ativo.Name = "ck_ativo";
             this.ck_ativo.Size = new System.Drawing.Size(80, 24);

@@ -1,12 +1,13 @@
 using System;
 using System.Data;
 using System.Data.OleDb;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace quaroNix
 {
     // Gera os produtos da grade (familia, tamanhos e cores) a partir do produto do parent: um produto por
-    // tamanho x cor, com codigos seguidos a partir do codigo do parent, pulando os que ja existem.
+    // tamanho x cor, com codigos seguidos ao codigo do parent, pulando os que ja existem.
     public partial class Form_Produtos_Grade : Form
     {
         private Form_Produtos_Aux m_parent;
@@ -66,19 +67,28 @@ namespace quaroNix
                 MessageBox.Show("MARQUE AO MENOS UM TAMANHO E UMA COR.", "Grade de produtos", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            long CODIGO = Convert.ToInt64(m_parent.tx_codigo.Text);
-            int SETOR = Convert.ToInt32(m_parent.tx_setor.Text.Substring(0, 3));
-            decimal UNITARIO = Convert.ToDecimal(m_parent.tx_unitario.Text);
-            string UNIDADE = m_parent.tx_unidade.Text, DESCRICAO = m_parent.tx_descricao.Text, FAMILIA = combo_familia.Text;
+            // o pai da grade é o produto do cadastro, gravado pelo próprio cadastro quando ainda não está
+            string PAI = m_parent.tx_codigo.Text;
+            if (((DataTable)Executa("select CODIGO from TAB_PRODUTOS where CODIGO = ?", PAI)).Rows.Count == 0) m_parent.butt_incluir_Click(this, EventArgs.Empty);
+            DataTable PRODUTO = (DataTable)Executa("select * from TAB_PRODUTOS where CODIGO = ?", PAI);
+            if (PRODUTO.Rows.Count == 0) return;
+            DataRow LINHA = PRODUTO.Rows[0];
+            string INSERT = "insert into TAB_PRODUTOS (" + string.Join(",", PRODUTO.Columns.Cast<DataColumn>().Select(c => c.ColumnName)) + ") values (" + string.Join(",", PRODUTO.Columns.Cast<DataColumn>().Select(c => "?")) + ")";
+            long CODIGO = Convert.ToInt64(PAI);
             int GERADOS = 0;
             foreach (object TAMANHO in lista_tamanhos.CheckedItems)
             {
                 foreach (object COR in lista_cores.CheckedItems)
                 {
                     while (((DataTable)Executa("select CODIGO from TAB_PRODUTOS where CODIGO = ?", CODIGO.ToString())).Rows.Count > 0) CODIGO++;
-                    Executa("insert into TAB_PRODUTOS (CODIGO, DESCRICAO, SETOR, UNITARIO, TIPO_UNIDADE, COR, TAMANHO, FAMILIA, ATIVO, QTE_ESTOQUE) values (?, ?, ?, ?, ?, ?, ?, ?, 1, 0)",
-                        CODIGO.ToString(), DESCRICAO, SETOR, UNITARIO, UNIDADE, COR.ToString(), TAMANHO.ToString(), FAMILIA);
-                    CODIGO++;
+                    // cada produto da grade é o pai com seu código, cor, tamanho e família, sem estoque
+                    LINHA["CODIGO"] = CODIGO.ToString();
+                    LINHA["COR"] = COR.ToString();
+                    LINHA["TAMANHO"] = TAMANHO.ToString();
+                    LINHA["FAMILIA"] = combo_familia.Text;
+                    LINHA["QTE_ESTOQUE"] = 0;
+                    Executa(INSERT, LINHA.ItemArray);
+                    Class_Rotinas.Guarda_Preco_Alterado(CODIGO.ToString(), LINHA["DESCRICAO"].ToString(), Convert.ToDecimal(LINHA["UNITARIO"]));
                     GERADOS++;
                 }
             }

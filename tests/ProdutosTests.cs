@@ -39,6 +39,7 @@ namespace quaroNix.Tests
                 Ok_Ate<Form_Produtos>(f => f.BeginInvoke((Action)f.Close)));
             Assert.Equal("CAFE", Banco.Valor("select DESCRICAO from TAB_PRODUTOS where CODIGO = '1001'"));
             Assert.Equal(10.5m, Convert.ToDecimal(Banco.Valor("select UNITARIO from TAB_PRODUTOS where CODIGO = '1001'")));
+            Assert.Equal(1, Convert.ToInt32(Banco.Valor("select ATIVO from TAB_PRODUTOS where CODIGO = '1001'")));
         }
 
         static void Produto(string codigo, string descricao, string unitario)
@@ -108,7 +109,7 @@ namespace quaroNix.Tests
         }
 
         [Fact]
-        public void Gera_grade_a_partir_do_produto()
+        public void Gera_grade_a_partir_do_produto_e_os_gerados_se_alteram()
         {
             Banco.Executa("insert into TAB_TAMANHOS (TAMANHOS) values ('P')");
             Banco.Executa("insert into TAB_TAMANHOS (TAMANHOS) values ('M')");
@@ -117,9 +118,13 @@ namespace quaroNix.Tests
             Lista(Tela.Em<Form_Produtos>(f => Tela.Botao(f, "butt_incluir")),
                 Ok_Ate<Form_Produtos_Aux>(f => { Preenche(f, "2001", "CAMISA", "30,00"); Tela.Botao(f, "butt_grade"); }),
                 Tela.Em<Form_Produtos_Grade>(f => { foreach (string l in new[] { "lista_tamanhos", "lista_cores" }) { var c = (CheckedListBox)Tela.Campo(f, l); for (int j = 0; j < c.Items.Count; j++) c.SetItemChecked(j, true); } ((ComboBox)Tela.Campo(f, "combo_familia")).SelectedIndex = 0; Tela.Botao(f, "butt_gerar"); }),
-                Tela.Mensagem("FORAM GERADOS 2 PRODUTOS"),
-                Tela.Em<Form_Produtos_Aux>(f => f.BeginInvoke((Action)f.Close)));
-            Assert.Equal(2, Convert.ToInt32(Banco.Valor("select count(*) from TAB_PRODUTOS where COR = 'AZUL' and FAMILIA = 'CAMISAS' and UNITARIO = 30 and CODIGO in ('2001', '2002')")));
+                f => Tela.Mensagem("FORAM GERADOS 2 PRODUTOS")(f) || (f.GetType().Name == "MessageBoxForm" && Tela.Clica(f, "OK") && false),
+                Ok_Ate<Form_Produtos_Aux>(f => f.BeginInvoke((Action)f.Close)),
+                Ok_Ate<Form_Produtos>(f => { Tela.Digita(f, "tx_procura", "2003"); Tela.Botao(f, "butt_alterar"); }),
+                Ok_Ate<Form_Produtos_Aux>(f => { Tela.Digita(f, "tx_descricao", "CAMISA AZUL P"); Tela.Botao(f, "butt_incluir"); }));
+            Assert.Equal(2, Convert.ToInt32(Banco.Valor("select count(*) from TAB_PRODUTOS p join TAB_PRODUTOS pai on pai.CODIGO = '2001' and pai.COMANDA = p.COMANDA and pai.SAT_NCM = p.SAT_NCM and pai.SAT_CFOP = p.SAT_CFOP and pai.CUSTO = p.CUSTO where p.COR = 'AZUL' and p.FAMILIA = 'CAMISAS' and p.UNITARIO = 30 and p.CODIGO in ('2002', '2003')")));
+            Assert.Equal("CAMISA AZUL P", Banco.Valor("select DESCRICAO from TAB_PRODUTOS where CODIGO = '2003'"));
+            Assert.Equal(3, Convert.ToInt32(Banco.Valor("select count(distinct CODIGO) from TAB_PRECOS_ALTERADOS where CODIGO starting with '200'")));
         }
 
         [Fact]
