@@ -47,7 +47,12 @@ namespace quaroNix
                     if (row == null) continue;
                     if (dt.Columns.Count == 0) { foreach (ICell c in row) dt.Columns.Add(formato.FormatCellValue(c).Trim().ToUpper()); continue; }
                     DataRow dr = dt.NewRow();
-                    for (int j = 0; j < dt.Columns.Count; j++) dr[j] = formato.FormatCellValue(row.GetCell(j));
+                    // um número vem com todos os dígitos (o formato Geral escreveria 7891110000001 como 7,89111E+12)
+                    for (int j = 0; j < dt.Columns.Count; j++)
+                    {
+                        ICell c = row.GetCell(j);
+                        dr[j] = c != null && c.CellType == CellType.Numeric && !DateUtil.IsCellDateFormatted(c) ? c.NumericCellValue.ToString(CultureInfo.InvariantCulture) : formato.FormatCellValue(c);
+                    }
                     dt.Rows.Add(dr);
                 }
             }

@@ -126,15 +126,22 @@ namespace quaroNix.Tests
             Variaveis_Globais.IMPRESSORA_PADRAO_WINDOWS = 0;
             Variaveis_Globais.PORTA_SERIAL = "CUPSPDF";
             Banco.Executa("update TAB_SENHAS set SENHA_MESTRE = 'M1', SENHA_SUPERVISOR_1 = 'G1'");
-            Banco.Executa("insert into TAB_PRODUTOS (CODIGO, DESCRICAO, QTE_ESTOQUE) values ('789', 'CAFE', 10)");
+            Banco.Executa("insert into TAB_PRODUTOS (CODIGO, DESCRICAO, QTE_ESTOQUE) values ('7891110000001', 'CAFE', 10)");
             Banco.Executa("insert into TAB_PRODUTOS (CODIGO, DESCRICAO, QTE_ESTOQUE) values ('790', 'ACUCAR', 10)");
-            File.WriteAllText("lote.csv", "CUPOM;CODIGO;QTE;UNITARIO\n1;789;2;10,50\n1;790;1;5\n2;789;1;10,50\n3;999;1;1\n");
+            // digitados no Excel: as células são números, o código de barras de 13 dígitos também
+            var wb = new NPOI.XSSF.UserModel.XSSFWorkbook();
+            var sh = wb.CreateSheet("LOTE");
+            string[] cabecalho = { "CUPOM", "CODIGO", "QTE", "UNITARIO" };
+            var r0 = sh.CreateRow(0); for (int j = 0; j < 4; j++) r0.CreateCell(j).SetCellValue(cabecalho[j]);
+            double[][] linhas = { new[] { 1, 7891110000001, 2, 10.5 }, new double[] { 1, 790, 1, 5 }, new[] { 2, 7891110000001, 1, 10.5 }, new double[] { 3, 999, 1, 1 } };
+            for (int i = 0; i < linhas.Length; i++) { var r = sh.CreateRow(i + 1); for (int j = 0; j < 4; j++) r.CreateCell(j).SetCellValue(linhas[i][j]); }
+            using (FileStream fs = File.Create("lote.xlsx")) wb.Write(fs);
             string dir = Environment.CurrentDirectory;
             object[] itens = null;
             Tela.Roda(() => Tela.Menu(Tela.Principal(), "importaExcelEGeraCupomEmLoteToolStripMenuItem"),
                 Tela.Em<Form_Pede_Senha_Gerente>(f => { Tela.Digita(f, "tx_senha", "G1"); Tela.Botao(f, "btn_ok"); }),
                 Tela.Em<Form_Cupom_Fiscal_Lote>(f => { Tela.Digita(f, "tx_mensagem1", "LOJA"); Tela.Digita(f, "tx_mensagem2", "LOTE"); Tela.Botao(f, "butt_gerar"); }),
-                Arquivo(Path.Combine(dir, "lote.csv")),
+                Arquivo(Path.Combine(dir, "lote.xlsx")),
                 Servidor(1, "SAT_DANFE_GERADO = 1"), Servidor(2, "SAT_DANFE_GERADO = 99, SAT_RET_MENSAGEM = 'REJEICAO 999'"),
                 Tela.Mensagem("CUPONS PROCESSADOS: 3, COM ERRO: 2"),
                 Tela.Em<Form_Cupom_Fiscal_Lote>(f => { itens = ((ListBox)Tela.Campo(f, "lst_resultado")).Items.Cast<object>().ToArray(); f.BeginInvoke((Action)f.Close); }));
@@ -143,7 +150,7 @@ namespace quaroNix.Tests
             Assert.Equal("CUPOM 3: PRODUTO 999 NÃO CADASTRADO", itens[2]);
             Assert.Equal(26m, Convert.ToDecimal(Banco.Valor("select VALOR_VENDA from TAB_LOG_VENDA_CAIXA where SEQUENCIAL = 1")));
             Assert.Equal(3, Convert.ToInt32(Banco.Valor("select count(*) from TAB_LOG_VENDA_PRODUTOS")));
-            Assert.Equal(7m, Convert.ToDecimal(Banco.Valor("select QTE_ESTOQUE from TAB_PRODUTOS where CODIGO = '789'")));
+            Assert.Equal(7m, Convert.ToDecimal(Banco.Valor("select QTE_ESTOQUE from TAB_PRODUTOS where CODIGO = '7891110000001'")));
             Assert.Equal("LOJA|LOTE|", Banco.Valor("select NFCE_CABECALHO from DANFE_NFCE_SAT where SEQUENCIAL_CONTA = 2"));
             Assert.Equal(2, Convert.ToInt32(Banco.Valor("select count(*) from DANFE_NFCE_SAT")));
         }
