@@ -73,6 +73,8 @@ namespace quaroNix
             {
                 PrintDocument doc = new PrintDocument();
                 doc.PrinterSettings = Impressora();
+                // o Mono não imprime nem reclama numa impressora que não existe
+                if (!doc.PrinterSettings.IsValid) throw new InvalidPrinterException(doc.PrinterSettings);
                 doc.DocumentName = tipo == "" ? "CUPOM" : tipo;
                 doc.PrintController = new StandardPrintController();
                 PROXIMA = 0;

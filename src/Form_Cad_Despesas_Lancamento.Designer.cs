@@ -32,6 +32,7 @@ namespace quaroNix
             this.label1.Location = new System.Drawing.Point(12, 15);
             this.label1.Name = "label1";
             this.label1.Text = "Data";
+            this.dtp_data.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtp_data.Location = new System.Drawing.Point(100, 12);
             this.dtp_data.Name = "dtp_data";
             this.dtp_data.Size = new System.Drawing.Size(120, 20);

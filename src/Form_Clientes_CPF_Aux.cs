@@ -448,7 +448,7 @@ namespace quaroNix
                     return;
                 }
 
-                tx_cnpj.Text = "";
+                tx_cnpj.Text = v_cpf_cnpj;
                 Ve_Cliente_Existe();
             }
         }

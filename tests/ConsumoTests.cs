@@ -78,6 +78,18 @@ namespace quaroNix.Tests
         }
 
         [Fact]
+        public void Orcamento_sem_impressora_configurada_avisa_o_erro()
+        {
+            Variaveis_Globais.IMPRESSORA_PADRAO_WINDOWS = 0;
+            Variaveis_Globais.PORTA_SERIAL = "";
+            Abre("ToolStripMenuItemOrcamentos",
+                Tela.Em<Form_Orcamento>(f => { Tela.Digita(f, "tx_cliente", "ANA"); Tela.Digita(f, "tx_produto", "1001"); Tela.Digita(f, "tx_qte", "2"); Tela.Botao(f, "butt_incluir"); Tela.Botao(f, "butt_gravar"); }),
+                Tela.Mensagem("ORÇAMENTO 1 GRAVADO"),
+                Tela.Mensagem("ERRO NA IMPRESSORA"),
+                Tela.Em<Form_Orcamento>(f => f.BeginInvoke((Action)f.Close)));
+        }
+
+        [Fact]
         public void Orcamento_gravado_e_impresso_aparece_em_aberto()
         {
             Banco.Executa("insert into TAB_ORCAMENTO (SEQUENCIAL_ORCAMENTO, CODIGO_PRODUTO, QUANTIDADE, UNITARIO, DESCONTO_VALOR, ACRESCIMO_VALOR, CONVERTIDO_EM_VENDA) values (1, '1001', 1, 1, 0, 0, 1)");
