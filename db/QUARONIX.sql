@@ -920,7 +920,8 @@ CREATE TABLE TAB_REFORMA_REDUCOES (
     CST                            VARCHAR(10),
     CCLASSTRIB                     VARCHAR(10),
     RED_CBS                        NUMERIC(15,4),
-    RED_IBS                        NUMERIC(15,4)
+    RED_IBS                        NUMERIC(15,4),
+    DATA                           TIMESTAMP
 );
 
 -- TAB_REFORMA_UF  (confidence L)

@@ -207,9 +207,9 @@ namespace quaroNix.Tests
         public void Tabelas_da_reforma_e_pickers_de_CST_e_cClassTrib()
         {
             System.IO.File.WriteAllText("tab_reforma_CST.json", "[{codigo:'000',descricao:'Tributacao integral'},{codigo:'200',descricao:'Aliquota reduzida'}]");
-            System.IO.File.WriteAllText("tab_reforma_cClassTrib.json", "[{codigoClassificacaoTributaria:'000001',descricaoClassificacaoTributaria:'Integral',codigoSituacaoTributaria:'000'},{codigoClassificacaoTributaria:'200003',descricaoClassificacaoTributaria:'Cesta',codigoSituacaoTributaria:'200'}]");
+            System.IO.File.WriteAllText("tab_reforma_cClassTrib.json", "[{codigoClassificacaoTributaria:'000001',descricaoClassificacaoTributaria:'Integral',codigoSituacaoTributaria:'000'},{codigoClassificacaoTributaria:'200003',descricaoClassificacaoTributaria:'Cesta',codigoSituacaoTributaria:'200',pRedCBS:60,pRedIBS:40}]");
             int linhas = -1;
-            string cst = null, cclass = null;
+            string cst = null, cclass = null, red = null;
             Lista(Tela.Em<Form_Produtos>(f => Tela.Botao(f, "butt_incluir")),
                 Ok_Ate<Form_Produtos_Aux>(f => Aba_Botao(f, "rtbutt_buscarCST")),
                 Tela.Em<Form_Pega_Item_Digita>(f => Tecla(f, "Form_Pega_Item_Digita_KeyDown", Keys.Escape)),
@@ -217,26 +217,56 @@ namespace quaroNix.Tests
                 Tela.Em<Form_Pega_Item_Digita>(f => { Tela.Digita(f, "tx_procura", "200"); Tecla(f, "Form_Pega_Item_Digita_KeyDown", Keys.Return); }),
                 Ok_Ate<Form_Produtos_Aux>(f => Aba_Botao(f, "rtbutt_buscarCCLASSTRIB")),
                 Tela.Em<Form_Pega_Item_Digita>(f => { linhas = ((DataGridView)Tela.Campo(f, "dataGridView1")).Rows.Count; Tecla(f, "Form_Pega_Item_Digita_KeyDown", Keys.Return); }),
-                Ok_Ate<Form_Produtos_Aux>(f => { cst += "|" + ((Control)Tela.Campo(f, "rttx_cst")).Text; cclass = ((Control)Tela.Campo(f, "rttx_cClassTrib")).Text; f.BeginInvoke((Action)f.Close); }));
+                Ok_Ate<Form_Produtos_Aux>(f => { cst += "|" + ((Control)Tela.Campo(f, "rttx_cst")).Text; cclass = ((Control)Tela.Campo(f, "rttx_cClassTrib")).Text; red = ((Control)Tela.Campo(f, "rxtx_redcbs")).Text + "/" + ((Control)Tela.Campo(f, "rttx_REDIBSESTADUAL")).Text; f.BeginInvoke((Action)f.Close); }));
             Assert.Equal(27, Convert.ToInt32(Banco.Valor("select count(*) from TAB_REFORMA_UF")));
             Assert.Equal(2, Convert.ToInt32(Banco.Valor("select count(*) from TAB_REFORMA_CST where DATA is not null")));
             Assert.Equal(1, linhas);
             Assert.Equal("|200", cst.Substring(cst.IndexOf('|')));
             Assert.Equal("200003", cclass);
+            Assert.Equal("60,00/40,00", red);
+        }
+
+        static void Chama(Form f, string metodo, EventArgs e)
+        {
+            f.GetType().GetMethod(metodo, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, new object[] { null, e });
+        }
+
+        [Fact]
+        public void Aliquotas_da_reforma_conforme_o_municipio()
+        {
+            Produto("1001", "CAFE", "10");
+            Banco.Executa("insert into TAB_IBGE (CODIGO, UF, CIDADE) values (3550308, 'SP', 'SAO PAULO')");
+            Banco.Executa("insert into TAB_IBGE (CODIGO, UF, CIDADE) values (3509502, 'SP', 'CAMPINAS')");
+            System.IO.File.WriteAllText("tab_reforma_aliquotas.json", "{'35':{CBS:0.9,IBS_ESTADUAL:0.1},'3509502':{IBS_MUNICIPAL:0.02},'3550308':{IBS_MUNICIPAL:0.05}}");
+            string aliquotas = "";
+            Action<Form, int> municipio = (f, i) => { ((ComboBox)Tela.Campo(f, "rtcombo_municipio")).SelectedIndex = i; Chama(f, "rtcombo_municipio_SelectionChangeCommitted", EventArgs.Empty);
+                aliquotas += ((Control)Tela.Campo(f, "rxtx_cbs")).Text + "/" + ((Control)Tela.Campo(f, "rttx_IBSESTADUAL")).Text + "/" + ((Control)Tela.Campo(f, "rttx_IBSMUNICIPAL")).Text + " "; };
+            Lista(Tela.Em<Form_Produtos>(f => Tela.Botao(f, "butt_alterar")),
+                Ok_Ate<Form_Produtos_Aux>(f => { Tela.Digita(f, "rttx_cst", "000"); Tela.Digita(f, "rttx_cClassTrib", "000001"); Tela.Digita(f, "rttx_NCM", "09011110");
+                    ComboBox uf = (ComboBox)Tela.Campo(f, "rtcombo_uf"); uf.SelectedIndex = uf.FindString("35"); f.BeginInvoke((Action)(() => Chama(f, "rtcombo_uf_SelectionChangeCommitted", EventArgs.Empty))); }),
+                f => f is Form_Produtos_Aux && ((ComboBox)Tela.Campo(f, "rtcombo_municipio")).Items.Count == 2 && Tela.Em<Form_Produtos_Aux>(g => { municipio(g, 1); municipio(g, 0); Aba_Botao(g, "rtbutt_gravarUM"); })(f),
+                Ok_Ate<Form_Produtos_Aux>(f => f.BeginInvoke((Action)f.Close)));
+            Assert.Equal("0,90/0,10/0,05 0,90/0,10/0,02 ", aliquotas);
+            Assert.Equal(0.02m, Convert.ToDecimal(Banco.Valor("select RT_IBS_MUNICIPAL from TAB_PRODUTOS where CODIGO = '1001'")));
         }
 
         [Fact]
         public void Cadastra_imposto_seletivo_por_NCM()
         {
             Produto("1001", "REFRIGERANTE", "5");
-            Banco.Executa("update TAB_PRODUTOS set RT_NCM = '22021000'");
-            Banco.Executa("insert into TAB_NCM (NCM, DESCRICAO) values (22021000, 'AGUAS')");
-            // the list of NCMs fills after the screen's own wait window: act once it has its row
-            Menu("cad_ImpostoSeletivo", f => f is quaroNix.Retorma_Tributaria.Form_Cadastrar_ISELETIVO && ((DataGridView)Tela.Campo(f, "dataGridView1")).Rows.Count > 0 && Tela.Em<quaroNix.Retorma_Tributaria.Form_Cadastrar_ISELETIVO>(g => {
-                    g.GetType().GetMethod("dataGridView1_CellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(g, new object[] { null, new DataGridViewCellEventArgs(0, 0) });
-                    Tela.Digita(g, "rttx_cstIs", "000"); Tela.Digita(g, "rttx_cClassTribIs", "000001"); Tela.Digita(g, "tx_iseletivo", "2,00"); Tela.Botao(g, "butt_gravar_para_todos"); })(f),
+            Produto("1002", "AGUA MINERAL", "2");
+            Banco.Executa("update TAB_PRODUTOS set RT_NCM = case CODIGO when '1001' then '22021000' else '22011000' end");
+            Banco.Executa("insert into TAB_NCM (NCM, DESCRICAO) values (22021000, 'AGUAS ADICIONADAS')");
+            Banco.Executa("insert into TAB_NCM (NCM, DESCRICAO) values (22011000, 'AGUAS MINERAIS')");
+            System.IO.File.WriteAllText("tab_reforma_IS_NCM.json", "[{tributadoPeloImpostoSeletivo:true,aliquotaAdValorem:1.5,capitulo:'22',posicao:'2202'}]");
+            string propostas = "";
+            // the list of NCMs fills after the screen's own wait window: act once it has its rows; the rate saved is the one proposed
+            Menu("cad_ImpostoSeletivo", f => f is quaroNix.Retorma_Tributaria.Form_Cadastrar_ISELETIVO && ((DataGridView)Tela.Campo(f, "dataGridView1")).Rows.Count > 1 && Tela.Em<quaroNix.Retorma_Tributaria.Form_Cadastrar_ISELETIVO>(g => {
+                    foreach (int linha in new[] { 0, 1 }) { Chama(g, "dataGridView1_CellClick", new DataGridViewCellEventArgs(0, linha)); propostas += ((Control)Tela.Campo(g, "tx_iseletivo")).Text + " "; }
+                    Tela.Digita(g, "rttx_cstIs", "000"); Tela.Digita(g, "rttx_cClassTribIs", "000001"); Tela.Botao(g, "butt_gravar_para_todos"); })(f),
                 Ok_Ate<quaroNix.Retorma_Tributaria.Form_Cadastrar_ISELETIVO>(f => f.BeginInvoke((Action)f.Close)));
-            Assert.Equal(2m, Convert.ToDecimal(Banco.Valor("select RT_IS_SELETIVO from TAB_PRODUTOS where RT_CSTIS_SELETIVO = '000'")));
+            Assert.Equal("0,00 1,50 ", propostas);
+            Assert.Equal(1.5m, Convert.ToDecimal(Banco.Valor("select RT_IS_SELETIVO from TAB_PRODUTOS where RT_CSTIS_SELETIVO = '000'")));
         }
     }
 }

@@ -10,5 +10,7 @@ namespace velmeTix
         public string texto { get; set; }                               //descrição do cclasstrib
         public string textoCurto { get; set; }                          //descrição curta do cclasstrib
         public string referenciaNormativa { get; set; }                 //Fundamento legal
+        public decimal pRedCBS { get; set; }                            //% de reducao da CBS
+        public decimal pRedIBS { get; set; }                            //% de reducao do IBS
     }
 }
