@@ -36,6 +36,8 @@ namespace quaroNix.Tests
             I("TAB_CARTOES", "ID, NOME_CARTAO", "1, 'VISA'", "2, 'MASTER'");
             I("TAB_CREDENCIADORA_CARTAO", "CODIGO, CREDENCIADORA", "10, 'STONE'", "11, 'CIELO'");
             I("TAB_CONVENIO", "ID, NOME_RAZAO_SOCIAL", "7, 'JOSE DA SILVA'");
+            I("TAB_OPERADORES", "CODIGO_OPERADOR, NOME_OPERADOR", "5, 'MARIA CAIXA'", "6, 'JOAO CAIXA'");
+            I("TAB_VENDEDOR", "CODIGO, NOME, PERCENTUAL_COMISSAO", "3, 'ANA VENDAS', 10", "4, 'RUI VENDAS', 5");
             I("TAB_LOG_VENDA_CAIXA", "SEQUENCIAL, PDV, ID_TAB_ENTRADA, DATA, OPERADOR, CANCELADO, MODELO_ECF, VALOR_VENDA, DINHEIRO, CHEQUE, CARTAO, COD_CARTAO, COD_CREDENCIADORA, CONVENIO, COD_CONVENIO, CORTESIA, DESCONTOS, ACRESCIMOS, TROCO",
                 "1, 1, 'A', '2026-03-10', 5, 0, 'VENDA_SAT', 37.5, 40, 0, 0, null, null, 0, null, 0, 2, 0, 2.5",
                 "2, 1, 'B', '2026-03-10', 5, 0, 'VENDA_NFCE', 3, 0, 0, 3, 1, 10, 0, null, 0, 1, 0, 0",
@@ -97,23 +99,23 @@ namespace quaroNix.Tests
         [InlineData("rd_cancelados_por_setores", 0, 0, "REFRIGERANTE COLA|1,000|5,00", "SUCO|SABAO|VASSOURA")]
         [InlineData("rd_mais_vendidos", 1, 0, "REFRIGERANTE COLA|3,000|2,000|SUCO LARANJA", "SABAO|VASSOURA")]
         [InlineData("rd_nunca_vendidos", 0, 0, "AGUA MINERAL|VASSOURA", "REFRIGERANTE|SUCO|SABAO|INATIVO")]
-        [InlineData("rd_custo_estoque", 0, 0, "REFRIGERANTE COLA|SABAO EM PO|AGUA MINERAL|VASSOURA", "SUCO|INATIVO")]
+        [InlineData("rd_custo_estoque", 0, 0, "REFRIGERANTE COLA|SABAO EM PO|AGUA MINERAL|VASSOURA|8,000  3,00  5,00  24,00|TOTAL  241,00", "SUCO|INATIVO")]
         [InlineData("rd_estoque_minimo", 0, 0, "REFRIGERANTE COLA|-2,000|PRODUTO INATIVO", "SUCO|SABAO|AGUA|VASSOURA")]
         [InlineData("rd_validade", 1, 0, "REFRIGERANTE COLA|11/03/2026|AGUA MINERAL|BEBIDAS", "VASSOURA|INATIVO|SABAO|SUCO")]
         [InlineData("rd_mov_estoque", 0, 0, "REFRIGERANTE COLA|BEBIDAS|24,000|11/03/2026", "SABAO")]
         [InlineData("rd_posicao_estoque", 2, 0, "SABAO EM PO|20,000|VASSOURA", "REFRIGERANTE|AGUA")]
-        [InlineData("rd_prod_vendidos_vendedor", 0, 0, "REFRIGERANTE COLA|SUCO LARANJA|SABAO EM PO|10,00", "VASSOURA")]
-        [InlineData("rd_caixa_operador", 0, 0, "40,00|2,50|TOTAL  40,00  0,00  23,00  10,00", "77,00")]
+        [InlineData("rd_prod_vendidos_vendedor", 0, 0, "REFRIGERANTE COLA|SUCO LARANJA|SABAO EM PO|10,00|ANA VENDAS|RUI VENDAS|14,50  1,45|TOTAL  8,000  53,50  5,15", "VASSOURA")]
+        [InlineData("rd_caixa_operador", 0, 0, "MARIA CAIXA|JOAO CAIXA|40,00|2,50|TOTAL  40,00  0,00  23,00  10,00", "77,00")]
         [InlineData("rd_rel_precos", 0, 0, "AGUA MINERAL|REFRIGERANTE COLA|12,50|VASSOURA", "INATIVO")]
         [InlineData("rd_setores", 0, 0, "BEBIDAS|LIMPEZA", "VASSOURA")]
-        [InlineData("rd_convenios_pagos", 0, 0, "12/03/2026|10,00", "11,11")]
-        [InlineData("rd_debitos_convenios", 0, 0, "11/03/2026|10,00", "9,99")]
+        [InlineData("rd_convenios_pagos", 0, 0, "12/03/2026|JOSE DA SILVA|10,00", "11,11")]
+        [InlineData("rd_debitos_convenios", 0, 0, "JOSE DA SILVA|11/03/2026|10,00", "9,99")]
         [InlineData("rd_relacao_danfes", 0, 0, "000101|CFE101|Emitido com sucesso", "000102|000555|000099")]
         [InlineData("rd_relacao_danfes_cancelados", 0, 0, "000102|Cupom cancelado", "000101|000555|000099")]
         [InlineData("rd_relacao_danfes_completo", 0, 0, "000101|Emitido|37,50|000102|Cancelado ou erro|3,00|000555|99,90|TOTAL  137,40  3,00", "000099|Cupom cancelado")]
         [InlineData("rd_relacao_nfe", 0, 0, "000555|NFE555|Autorizado o uso", "000101|000102")]
         [InlineData("rd_sat_nfe_naofiscal", 0, 0, "JOSE DA SILVA|TOTAL_SAT:  37,50|TOTAL_NFCE:  23,00|TOTAL_NAO_FISCAL:  10,00|TOTAL_CORTESIA:  8,00|TOTAL_LISTADO:  70,50", "77,00")]
-        [InlineData("rd_rel_produtos_por_fornecedor", 0, 1, "REFRIGERANTE COLA|SUCO LARANJA|AGUA MINERAL", "SABAO|VASSOURA")]
+        [InlineData("rd_rel_produtos_por_fornecedor", 0, 1, "DISTRIBUIDORA ALFA|REFRIGERANTE COLA|SUCO LARANJA|AGUA MINERAL", "BETA LTDA|SABAO|VASSOURA")]
         public void Relatorio_mostra_as_linhas_e_totais_do_periodo(string radio, int setor, int fornecedor, string tem, string falta)
         {
             Relatorio(radio, setor, fornecedor, Preview);

@@ -92,7 +92,7 @@ namespace quaroNix.Relatorios
     }
     public class Xtra_Rel_Custo_Estoque : Relatorio_Simples
     {
-        public Xtra_Rel_Custo_Estoque() : base("CUSTO DO ESTOQUE", "TAB_PRODUTOS", "MENSAGEM_1", "CODIGO DESCRICAO SETOR TIPO_UNIDADE QTE_ESTOQUE:N3 CUSTO:N2 UNITARIO:N2") { }
+        public Xtra_Rel_Custo_Estoque() : base("CUSTO DO ESTOQUE", "TAB_PRODUTOS", "MENSAGEM_1", "CODIGO DESCRICAO SETOR TIPO_UNIDADE QTE_ESTOQUE:N3 CUSTO:N2 UNITARIO:N2 +CUSTO_ESTOQUE:N2") { }
     }
     public class Xtra_Rel_Estoque_Min : Relatorio_Simples
     {
@@ -108,11 +108,11 @@ namespace quaroNix.Relatorios
     }
     public class Xtra_Comissao_Vendedor : Relatorio_Simples
     {
-        public Xtra_Comissao_Vendedor() : base("PRODUTOS VENDIDOS POR VENDEDOR", "TAB_LOG_VENDA_PRODUTOS", DATAS, "VENDEDOR " + VENDAS) { }
+        public Xtra_Comissao_Vendedor() : base("PRODUTOS VENDIDOS POR VENDEDOR", "TAB_LOG_VENDA_PRODUTOS", DATAS, "NOME_VENDEDOR " + VENDAS + " +COMISSAO:N2") { }
     }
     public class Xtra_Lista_Caixa : Relatorio_Simples
     {
-        public Xtra_Lista_Caixa() : base("CAIXA POR OPERADOR", "TAB_LOG_VENDA_CAIXA", DATAS, "PDV DATA:dd/MM/yyyy OPERADOR +DINHEIRO:N2 +CHEQUE:N2 +CARTAO:N2 +CONVENIO:N2 +ACRESCIMOS:N2 +DESCONTOS:N2 +TROCO:N2 +VALOR_CANCELADO:N2 +FUNDO_CAIXA:N2 +SANGRIA:N2") { }
+        public Xtra_Lista_Caixa() : base("CAIXA POR OPERADOR", "TAB_LOG_VENDA_CAIXA", DATAS, "PDV DATA:dd/MM/yyyy NOME_OPERADOR +DINHEIRO:N2 +CHEQUE:N2 +CARTAO:N2 +CONVENIO:N2 +ACRESCIMOS:N2 +DESCONTOS:N2 +TROCO:N2 +VALOR_CANCELADO:N2 +FUNDO_CAIXA:N2 +SANGRIA:N2") { }
     }
     public class Xtra_Rel_Produtos : Relatorio_Simples
     {
@@ -124,11 +124,11 @@ namespace quaroNix.Relatorios
     }
     public class Xtra_Rel_Convenios_Pagos : Relatorio_Simples
     {
-        public Xtra_Rel_Convenios_Pagos() : base("CONVÊNIOS PAGOS", "TAB_CONVENIO_PAGAMENTOS", DATAS, "DATA_PAGAMENTO:dd/MM/yyyy ID_CONVENIO SEQUENCIAL DATA_COMPRA:dd/MM/yyyy +VALOR_PAGO:N2") { }
+        public Xtra_Rel_Convenios_Pagos() : base("CONVÊNIOS PAGOS", "TAB_CONVENIO_PAGAMENTOS", DATAS, "DATA_PAGAMENTO:dd/MM/yyyy NOME_CONVENIO SEQUENCIAL DATA_COMPRA:dd/MM/yyyy +VALOR_PAGO:N2") { }
     }
     public class Xtra_Rel_ConveniosDebitos : Relatorio_Simples
     {
-        public Xtra_Rel_ConveniosDebitos() : base("DÉBITOS DE CONVÊNIOS", "TAB_CONVENIO_DETALHES", DATAS, "ID_CLIENTE DATA_COMPRA:dd/MM/yyyy NUMERO_PDV SEQUENCIAL +VALOR_COMPRA:N2 +VALOR_DEVIDO:N2") { }
+        public Xtra_Rel_ConveniosDebitos() : base("DÉBITOS DE CONVÊNIOS", "TAB_CONVENIO_DETALHES", DATAS, "NOME_CONVENIO DATA_COMPRA:dd/MM/yyyy NUMERO_PDV SEQUENCIAL +VALOR_COMPRA:N2 +VALOR_DEVIDO:N2") { }
     }
     public class Xtra_Relacao_Danfes : Relatorio_Simples
     {
@@ -158,7 +158,7 @@ namespace quaroNix.Relatorios
     }
     public class Xtra_Rel_Produtos_Fornecedor : Relatorio_Simples
     {
-        public Xtra_Rel_Produtos_Fornecedor() : base("PRODUTOS POR FORNECEDOR", "TAB_PRODUTOS", "", "FORNECEDOR CODIGO DESCRICAO SETOR TIPO_UNIDADE UNITARIO:N2") { }
+        public Xtra_Rel_Produtos_Fornecedor() : base("PRODUTOS POR FORNECEDOR", "TAB_PRODUTOS", "", "NOME_FORNECEDOR CODIGO DESCRICAO SETOR TIPO_UNIDADE UNITARIO:N2") { }
     }
     public class Xtra_CopiaDebitosConvenio : Relatorio_Simples
     {
