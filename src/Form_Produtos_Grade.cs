@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -18,34 +17,9 @@ namespace quaroNix
             InitializeComponent();
         }
 
-        object Executa(string sql, params object[] valores)
-        {
-            OleDbConnection conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
-            conn.Open();
-            OleDbTransaction trans = conn.BeginTransaction();
-            try
-            {
-                OleDbCommand cmd = new OleDbCommand(sql, conn, trans);
-                foreach (object v in valores) cmd.Parameters.AddWithValue("P" + cmd.Parameters.Count, v);
-                DataTable dt = new DataTable();
-                new OleDbDataAdapter(cmd).Fill(dt);
-                trans.Commit();
-                return dt;
-            }
-            catch
-            {
-                trans.Rollback();
-                throw;
-            }
-            finally
-            {
-                conn.Close();
-            }
-        }
-
         void Enche(ListControl lista, string sql)
         {
-            foreach (DataRow r in ((DataTable)Executa(sql)).Rows)
+            foreach (DataRow r in Class_Consulta_BD.Consulta(sql).Rows)
             {
                 if (lista is ComboBox) ((ComboBox)lista).Items.Add(r[0].ToString());
                 else ((CheckedListBox)lista).Items.Add(r[0].ToString());
@@ -69,8 +43,8 @@ namespace quaroNix
             }
             // o pai da grade é o produto do cadastro, gravado pelo próprio cadastro quando ainda não está
             string PAI = m_parent.tx_codigo.Text;
-            if (((DataTable)Executa("select CODIGO from TAB_PRODUTOS where CODIGO = ?", PAI)).Rows.Count == 0) m_parent.butt_incluir_Click(this, EventArgs.Empty);
-            DataTable PRODUTO = (DataTable)Executa("select * from TAB_PRODUTOS where CODIGO = ?", PAI);
+            if (Class_Consulta_BD.Consulta("select CODIGO from TAB_PRODUTOS where CODIGO = ?", PAI).Rows.Count == 0) m_parent.butt_incluir_Click(this, EventArgs.Empty);
+            DataTable PRODUTO = Class_Consulta_BD.Consulta("select * from TAB_PRODUTOS where CODIGO = ?", PAI);
             if (PRODUTO.Rows.Count == 0) return;
             DataRow LINHA = PRODUTO.Rows[0];
             string INSERT = "insert into TAB_PRODUTOS (" + string.Join(",", PRODUTO.Columns.Cast<DataColumn>().Select(c => c.ColumnName)) + ") values (" + string.Join(",", PRODUTO.Columns.Cast<DataColumn>().Select(c => "?")) + ")";
@@ -80,14 +54,14 @@ namespace quaroNix
             {
                 foreach (object COR in lista_cores.CheckedItems)
                 {
-                    while (((DataTable)Executa("select CODIGO from TAB_PRODUTOS where CODIGO = ?", CODIGO.ToString())).Rows.Count > 0) CODIGO++;
+                    while (Class_Consulta_BD.Consulta("select CODIGO from TAB_PRODUTOS where CODIGO = ?", CODIGO.ToString()).Rows.Count > 0) CODIGO++;
                     // cada produto da grade é o pai com seu código, cor, tamanho e família, sem estoque
                     LINHA["CODIGO"] = CODIGO.ToString();
                     LINHA["COR"] = COR.ToString();
                     LINHA["TAMANHO"] = TAMANHO.ToString();
                     LINHA["FAMILIA"] = combo_familia.Text;
                     LINHA["QTE_ESTOQUE"] = 0;
-                    Executa(INSERT, LINHA.ItemArray);
+                    if (Class_Consulta_BD.Executa(INSERT, null, LINHA.ItemArray) < 0) break;
                     Class_Rotinas.Guarda_Preco_Alterado(CODIGO.ToString(), LINHA["DESCRICAO"].ToString(), Convert.ToDecimal(LINHA["UNITARIO"]));
                     GERADOS++;
                 }
