@@ -10,7 +10,15 @@ namespace quaroNix
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new Form_Main_Retaguarda());
+            Form_Main_Retaguarda principal = new Form_Main_Retaguarda();
+            try
+            {
+                Application.Run(principal);
+            }
+            catch (ObjectDisposedException) when (principal.IsDisposed)
+            {
+                // The main window closed itself in its Load (nobody logged in): the program simply ends.
+            }
         }
     }
 }

@@ -74,7 +74,7 @@ namespace quaroNix.Tests
                 alvo = new Control();
                 alvo.CreateControl();
                 pronto.Set();
-                Application.Run();
+                for (;;) Application.Run(); // the program's own Application.Exit ends a loop: the next one goes on
             });
             t.IsBackground = true;
             t.SetApartmentState(ApartmentState.STA);

@@ -59,6 +59,21 @@ namespace quaroNix.Tests
         }
     
         [Fact]
+        public void Cancelar_no_login_encerra_o_programa_sem_erro()
+        {
+            System.Reflection.MethodInfo main = typeof(Form_Main_Retaguarda).Assembly.GetType("quaroNix.Program")
+                .GetMethod("Main", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+            Tela.Roda(() => main.Invoke(null, null),
+                Tela.Em<Form_Pede_Numero_PDV>(f => { Tela.Digita(f, "tx_numero_pdv", "1"); Tela.Botao(f, "btn_ok"); }),
+                Tela.Em<Form_Pede_BD>(f => { Tela.Digita(f, "tx_banco_dados", arquivo); Tela.Botao(f, "btn_gravar"); }),
+                Tela.Mensagem("PROGRAMA FOI ATUALIZADO HOJE", "No"),
+                Tela.Mensagem("FOI CRIADO AUTOMATICAMENTE UM OPERADOR 99"),
+                Tela.Mensagem("AINDA NÃO TEM BACKUP DE HOJE", "No"),
+                Tela.Em<Form_Pede_Senha_Oper>(f => Tela.Botao(f, "btn_cancelar")));
+            Assert.Equal(999, Variaveis_Globais.CODIGO_OPERADOR);
+        }
+
+        [Fact]
         public void Senhas_do_operador_e_do_gerente_abrem_so_com_a_senha_certa()
         {
             Banco.Executa("insert into TAB_OPERADORES (CODIGO_OPERADOR, NOME_OPERADOR, SENHA_OPERADOR, PODE_CADASTRAR_PRODUTO, PODE_DAR_ENTRADA_ESTOQUE, PODE_ALTERAR_BANCO_DADOS) values (5, 'MARIA', '555', 0, 0, 1)");
