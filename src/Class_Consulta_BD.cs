@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace quaroNix
 {
-    // Comandos das telas de consulta, fechamento, consumo, orçamento, despesas e utilitários:
+    // Comandos das telas de consulta, fechamento, consumo, orçamento, despesas, produtos e utilitários:
     // cada comando na sua conexão e transação, valores nos "?" pela ordem.
     public static class Class_Consulta_BD
     {

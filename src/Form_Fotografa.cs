@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -15,37 +14,11 @@ namespace quaroNix
             InitializeComponent();
         }
 
-        DataTable Executa(string sql, object foto)
-        {
-            OleDbConnection conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
-            conn.Open();
-            OleDbTransaction trans = conn.BeginTransaction();
-            try
-            {
-                OleDbCommand cmd = new OleDbCommand(sql, conn, trans);
-                if (foto != null) cmd.Parameters.AddWithValue("FOTO", foto);
-                cmd.Parameters.AddWithValue("CODIGO", tx_codigo.Text.Trim());
-                DataTable dt = new DataTable();
-                new OleDbDataAdapter(cmd).Fill(dt);
-                trans.Commit();
-                return dt;
-            }
-            catch
-            {
-                trans.Rollback();
-                throw;
-            }
-            finally
-            {
-                conn.Close();
-            }
-        }
-
         private void tx_codigo_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode != Keys.Return) return;
             e.SuppressKeyPress = true;
-            DataTable dt = Executa("select DESCRICAO, FOTO from TAB_PRODUTOS where ATIVO = 1 and CODIGO = :CODIGO", null);
+            DataTable dt = Class_Consulta_BD.Consulta("select DESCRICAO, FOTO from TAB_PRODUTOS where ATIVO = 1 and CODIGO = ?", tx_codigo.Text.Trim());
             pictureBox1.Image = null;
             if (dt.Rows.Count == 0)
             {
@@ -71,7 +44,7 @@ namespace quaroNix
                 return;
             }
             byte[] FOTO = File.ReadAllBytes(tx_arquivo.Text);
-            Executa("update TAB_PRODUTOS set FOTO = :FOTO where CODIGO = :CODIGO", FOTO);
+            if (Class_Consulta_BD.Executa("update TAB_PRODUTOS set FOTO = ? where CODIGO = ?", null, FOTO, tx_codigo.Text.Trim()) < 0) return;
             pictureBox1.Image = Image.FromStream(new MemoryStream(FOTO));
             MessageBox.Show("FOTO GRAVADA.", "Fotos dos produtos", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
@@ -79,7 +52,7 @@ namespace quaroNix
         private void butt_remover_Click(object sender, EventArgs e)
         {
             if (lbl_descricao.Text == "") return;
-            Executa("update TAB_PRODUTOS set FOTO = null where CODIGO = :CODIGO", null);
+            if (Class_Consulta_BD.Executa("update TAB_PRODUTOS set FOTO = null where CODIGO = ?", null, tx_codigo.Text.Trim()) < 0) return;
             pictureBox1.Image = null;
         }
 

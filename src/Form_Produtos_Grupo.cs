@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
 using System.Windows.Forms;
 using quaroNix.Retorma_Tributaria;
 
@@ -16,13 +15,7 @@ namespace quaroNix
 
         private void Form_Produtos_Grupo_Load(object sender, EventArgs e)
         {
-            OleDbConnection conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
-            conn.Open();
-            OleDbTransaction trans = conn.BeginTransaction();
-            DataTable dt = new DataTable();
-            new OleDbDataAdapter(new OleDbCommand("select SETOR, NOME_SETOR from TAB_SETOR order by SETOR", conn, trans)).Fill(dt);
-            trans.Commit();
-            conn.Close();
+            DataTable dt = Class_Consulta_BD.Consulta("select SETOR, NOME_SETOR from TAB_SETOR order by SETOR");
             foreach (DataRow row in dt.Rows)
                 combo_setor.Items.Add(Convert.ToInt32(row["SETOR"]).ToString("000") + " - " + row["NOME_SETOR"]);
         }
@@ -43,26 +36,7 @@ namespace quaroNix
             }
             int SETOR = Convert.ToInt32(combo_setor.Text.Substring(0, 3));
             if (MessageBox.Show("CONFIRMA A ALTERAÇÃO DE TODOS OS PRODUTOS DO SETOR " + combo_setor.Text + " ?", "Altera produtos em grupo", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
-            OleDbConnection conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
-            conn.Open();
-            OleDbTransaction trans = conn.BeginTransaction();
-            try
-            {
-                OleDbCommand cmd = new OleDbCommand("update TAB_PRODUTOS set SAT_CFOP = :SAT_CFOP where SETOR = :SETOR", conn, trans);
-                cmd.Parameters.AddWithValue("SAT_CFOP", CFOP);
-                cmd.Parameters.AddWithValue("SETOR", SETOR);
-                cmd.ExecuteNonQuery();
-                trans.Commit();
-            }
-            catch
-            {
-                trans.Rollback();
-                throw;
-            }
-            finally
-            {
-                conn.Close();
-            }
+            if (Class_Consulta_BD.Executa("update TAB_PRODUTOS set SAT_CFOP = ? where SETOR = ?", null, CFOP, SETOR) < 0) return;
             Class_RT_AtualizarBD.Atualizar_Tab_PRODUTOS_CBS_IBSE_IBS_CST_CLASSTRIB_SETOR(SETOR, Valor(tx_cbs), Valor(tx_ibs_estadual), Valor(tx_ibs_municipal), Valor(tx_is), tx_cst.Text, tx_cclasstrib.Text);
             MessageBox.Show("PRODUTOS DO SETOR ALTERADOS.", "Altera produtos em grupo", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
