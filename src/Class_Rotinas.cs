@@ -423,6 +423,11 @@ namespace quaroNix
 
             }
 
+            if (OleDb_Conn.State == ConnectionState.Open)
+            {
+                OleDb_Conn.Close();
+            }
+
         }
     }
 }
