@@ -60,6 +60,8 @@ namespace quaroNix
                     ////GERANDO O PDF
 
                     ACBrLib.Sat.ACBrSat SAt = new ACBrLib.Sat.ACBrSat("", "");
+                    try
+                    {
                     // Preview and status windows are turned off so the PDF is produced without
                     // waiting on the user.
                     SAt.ConfigGravarValor(ACBrLib.Core.ACBrSessao.FortesFr, "MostraPreview", 0);
@@ -77,12 +79,19 @@ namespace quaroNix
                     // Here the output path is passed directly, unlike the invoice path, which
                     // takes its folder and name from the DANFE settings.
                     SAt.GerarPDFExtratoVenda(TEMP_XML, path);
+                    }
+                    finally
+                    {
+                        SAt.Dispose();
+                    }
 
                 }
                 else
                 {
                     //GERAR DANFE PDF
                     ACBrLib.NFe.ACBrNFe NFeWs = new ACBrLib.NFe.ACBrNFe("[Memory]", "");
+                    try
+                    {
 
                     // The configuration has to be complete before loading, because PathPDF and
                     // NomeDocumento in it decide where ImprimirPDF writes.
@@ -94,9 +103,11 @@ namespace quaroNix
 
                     NFeWs.CarregarXML(TEMP_XML);
                     NFeWs.ImprimirPDF();
-                    // Dispose is reached only on success; if loading or printing throws, this
-                    // instance is left undisposed.
-                    NFeWs.Dispose();
+                    }
+                    finally
+                    {
+                        NFeWs.Dispose();
+                    }
                 }
 
             }
