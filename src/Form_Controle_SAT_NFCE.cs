@@ -88,7 +88,13 @@ namespace quaroNix
             this.NFE_PATH_LOGO = Save_Get_Settings.GetSetting("quaroNix", "PATH_LOGO", "");
             if (this.NFE_PATH_LOGO.Length > 0)
             {
-                this.image_logo.Image = new Bitmap(this.NFE_PATH_LOGO);
+                try
+                {
+                    this.image_logo.Image = new Bitmap(this.NFE_PATH_LOGO);
+                }
+                catch
+                {
+                }
             }
             else
             {
