@@ -353,10 +353,6 @@ namespace quaroNix
                 {
                     return ret;
                 }
-                if (lst.Count > 0)
-                {
-                    return ret;
-                }
                 if (lst[0].IDENTIFICADOR != indices.IDENTIFICADOR)
                 {
                     ret = "Erro ao obter a tabela da Ficha técnica";
