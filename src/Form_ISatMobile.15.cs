@@ -80,7 +80,7 @@ namespace quaroNix
                     return;
                 }
             }
-            catch (Exception EX) { }
+            catch (Exception EX) { lbl_info.Text = "Erro ao apagar tabelas: " + EX.Message; return; }
             // Each list is built just before its own insert, so a parse exception in a later list
             // leaves earlier tables already uploaded.
             List<LISTA_ISSQN> ListaLocal =new List<LISTA_ISSQN>();
