@@ -48,7 +48,8 @@ namespace quaroNix
             {
                 return "Falta Loja";
             }
-            OleDbConnection Conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using (OleDbConnection Conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString()))
+            {
             Conn.Open();
             OleDbTransaction dbTrans = Conn.BeginTransaction();
             OleDbCommand COMANDO = new OleDbCommand("select count(*) from TAB_CARTOES", Conn, dbTrans);
@@ -140,6 +141,7 @@ namespace quaroNix
                 }
 
             }
+            }
             return RET;
         }
         /// <summary>
@@ -173,7 +175,8 @@ namespace quaroNix
             {
                 return "Falta Loja";
             }
-            OleDbConnection Conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using (OleDbConnection Conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString()))
+            {
             Conn.Open();
             OleDbTransaction dbTrans = Conn.BeginTransaction();
             OleDbCommand COMANDO = new OleDbCommand("select count(*) from TAB_CREDENCIADORA_CARTAO", Conn, dbTrans);
@@ -244,6 +247,7 @@ namespace quaroNix
                 }
 
             }
+            }
             return RET;
         }
         /// <summary>
@@ -277,7 +281,8 @@ namespace quaroNix
             {
                 return "Falta Loja";
             }
-            OleDbConnection Conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using (OleDbConnection Conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString()))
+            {
             Conn.Open();
             OleDbTransaction dbTrans = Conn.BeginTransaction();
             OleDbCommand COMANDO = new OleDbCommand("select count(*) from TAB_CFOP", Conn, dbTrans);
@@ -380,6 +385,7 @@ namespace quaroNix
                 }
 
             }
+            }
             return RET;
         }
 
@@ -414,7 +420,8 @@ namespace quaroNix
             {
                 return "Falta Loja";
             }
-            OleDbConnection Conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using (OleDbConnection Conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString()))
+            {
             Conn.Open();
             OleDbTransaction dbTrans = Conn.BeginTransaction();
             OleDbCommand COMANDO = new OleDbCommand("select count(*) from TAB_CEST", Conn, dbTrans);
@@ -502,6 +509,7 @@ namespace quaroNix
                 }
 
             }
+            }
             return RET;
         }
         /// <summary>
@@ -534,7 +542,8 @@ namespace quaroNix
             {
                 return "Falta Loja";
             }
-            OleDbConnection Conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using (OleDbConnection Conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString()))
+            {
             Conn.Open();
             OleDbTransaction dbTrans = Conn.BeginTransaction();
             OleDbCommand COMANDO = new OleDbCommand("select count(*) from TAB_COMANDAS", Conn, dbTrans);
@@ -587,6 +596,7 @@ namespace quaroNix
                 }
 
             }
+            }
             return RET;
         }
 
@@ -621,7 +631,8 @@ namespace quaroNix
             {
                 return "Falta Loja";
             }
-            OleDbConnection Conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using (OleDbConnection Conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString()))
+            {
             Conn.Open();
             OleDbTransaction dbTrans = Conn.BeginTransaction();
             OleDbCommand COMANDO = new OleDbCommand("select count(*) from TAB_COMBUSTIVEL", Conn, dbTrans);
@@ -706,6 +717,7 @@ namespace quaroNix
 
                 }
 
+            }
             }
             return RET;
         }
