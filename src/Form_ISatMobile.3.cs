@@ -47,6 +47,8 @@ namespace quaroNix
             // conexão
             OleDbConnection conexao = new OleDbConnection(
                 Variaveis_Globais.cria_conexao().ToString());
+            using (conexao)
+            {
             conexao.Open();
             OleDbTransaction tr = conexao.BeginTransaction();
 
@@ -183,6 +185,7 @@ namespace quaroNix
             // Reaching this point with ret empty also covers the case where the local table is
             // empty. In that case nothing is deleted and nothing is sent.
             return ret;
+            }
         }
 
         // ---------------------------------------------------------------------
@@ -211,6 +214,8 @@ namespace quaroNix
             // conexão
             OleDbConnection conexao = new OleDbConnection(
                 Variaveis_Globais.cria_conexao().ToString());
+            using (conexao)
+            {
             conexao.Open();
             OleDbTransaction tr = conexao.BeginTransaction();
             OleDbCommand sq = new OleDbCommand("select count(*) from TAB_FORNECEDOR", conexao, tr);
@@ -259,7 +264,7 @@ namespace quaroNix
                             FOR.ENDERECO   = dr["ENDERECO"].ToString();
                             FOR.NUMERO     = dr["NUMERO"].ToString();
                             FOR.BAIRRO     = dr["BAIRRO"].ToString();
-                            FOR.CIDADE     = dr["BAIRRO"].ToString();
+                            FOR.CIDADE     = dr["CIDADE"].ToString();
 
                             // The object returned by the insert replaces FOR and is filled again
                             // by the next row. Any field the reply sets but this loop does not
@@ -279,6 +284,7 @@ namespace quaroNix
                 }
             }
             return ret;
+            }
         }
 
         // ---------------------------------------------------------------------
@@ -306,6 +312,8 @@ namespace quaroNix
 
             OleDbConnection conexao = new OleDbConnection(
                 Variaveis_Globais.cria_conexao().ToString());
+            using (conexao)
+            {
             conexao.Open();
             OleDbTransaction tr = conexao.BeginTransaction();
             OleDbCommand sq = new OleDbCommand("select count(*) from TAB_FORNECEDORES_DO_PROD", conexao, tr);
@@ -359,6 +367,7 @@ namespace quaroNix
                 }
             }
             return ret;
+            }
         }
 
         // ---------------------------------------------------------------------
@@ -386,6 +395,8 @@ namespace quaroNix
 
             OleDbConnection conexao = new OleDbConnection(
                 Variaveis_Globais.cria_conexao().ToString());
+            using (conexao)
+            {
             conexao.Open();
             OleDbTransaction tr = conexao.BeginTransaction();
             OleDbCommand sq = new OleDbCommand("select count(*) from TAB_GRADE_FAMILIAS", conexao, tr);
@@ -435,6 +446,7 @@ namespace quaroNix
                 }
             }
             return ret;
+            }
         }
 
         // Upload TAB_IBGE (Em lote) -------------------------------------------------------------
@@ -457,6 +469,8 @@ namespace quaroNix
             if (tx_loja.Text.Length == 0) return "Falta Loja";
 
             OleDbConnection conexao = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using (conexao)
+            {
             conexao.Open();
             OleDbTransaction transacao = conexao.BeginTransaction();
             OleDbCommand sq = new OleDbCommand("select count(*) from TAB_IBGE", conexao, transacao);
@@ -546,6 +560,7 @@ namespace quaroNix
                 }
             }
             return ret;
+            }
         }
 
         // Upload TAB_IBPT (Em lote) -------------------------------------------------------------
@@ -568,6 +583,8 @@ namespace quaroNix
             if (tx_loja.Text.Length == 0) return "Falta Loja";
 
             OleDbConnection conexao = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using (conexao)
+            {
             conexao.Open();
             OleDbTransaction transacao = conexao.BeginTransaction();
             OleDbCommand sq = new OleDbCommand("select count(*) from TAB_IBPT", conexao, transacao);
@@ -659,6 +676,7 @@ namespace quaroNix
                 }
             }
             return ret;
+            }
         }
     }
 }
