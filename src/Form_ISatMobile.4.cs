@@ -43,7 +43,8 @@ namespace quaroNix
             if (tx_loja.Text.Length == 0)
                 return "Falta Loja";
 
-            OleDbConnection dbConn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using (OleDbConnection dbConn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString()))
+            {
             dbConn.Open();
             OleDbTransaction dbTrans = dbConn.BeginTransaction();
             // The row count is read in its own short transaction and committed before the data
@@ -149,6 +150,7 @@ namespace quaroNix
                 }
             }
 
+            }
             // The result is empty both when every row was sent and when the local table held no
             // rows.
             return Ret;
@@ -181,7 +183,8 @@ namespace quaroNix
             if (tx_loja.Text.Length == 0)
                 return "Falta Loja";
 
-            OleDbConnection dbConn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using (OleDbConnection dbConn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString()))
+            {
             dbConn.Open();
             OleDbTransaction dbTrans = dbConn.BeginTransaction();
             OleDbCommand dbCommand = new OleDbCommand("select count(*) from TAB_NCM", dbConn, dbTrans);
@@ -291,6 +294,7 @@ namespace quaroNix
                     }
                 }
             }
+            }
             return Ret;
         }
 
@@ -320,7 +324,8 @@ namespace quaroNix
             if (tx_loja.Text.Length == 0)
                 return "Falta Loja";
 
-            OleDbConnection dbConn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using (OleDbConnection dbConn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString()))
+            {
             dbConn.Open();
             OleDbTransaction dbTrans = dbConn.BeginTransaction();
             OleDbCommand dbCommand = new OleDbCommand("select count(*) from TAB_OPERADORES", dbConn, dbTrans);
@@ -762,6 +767,7 @@ namespace quaroNix
                     }
 
                 }
+            }
             }
             return Ret;
         }
