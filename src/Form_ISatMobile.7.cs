@@ -49,7 +49,8 @@ namespace quaroNix
             {
                 return "Falta Loja";
             };
-            OleDbConnection conexao = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using (OleDbConnection conexao = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString()))
+            {
             conexao.Open();
             OleDbTransaction myTrans = conexao.BeginTransaction();
             // The count sets the progress bar maximum and the "x de y" text. The rows themselves
@@ -183,6 +184,7 @@ namespace quaroNix
                     }
                 }
             }
+            }
             return ret;
         }
 
@@ -215,7 +217,8 @@ namespace quaroNix
             {
                 return "Falta Loja";
             };
-            OleDbConnection conexao = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using (OleDbConnection conexao = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString()))
+            {
             conexao.Open();
             OleDbTransaction myTrans = conexao.BeginTransaction();
             OleDbCommand query = new OleDbCommand("select count(*) from TAB_TAMANHOS", conexao, myTrans);
@@ -266,6 +269,7 @@ namespace quaroNix
                     }
                 }
             }
+            }
             return ret;
         }
 
@@ -296,7 +300,8 @@ namespace quaroNix
             {
                 return "Falta Loja";
             };
-            OleDbConnection conexao = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using (OleDbConnection conexao = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString()))
+            {
             conexao.Open();
             OleDbTransaction myTrans = conexao.BeginTransaction();
             OleDbCommand query = new OleDbCommand("select count(*) from TAB_TIPO_UNIDADE", conexao, myTrans);
@@ -345,6 +350,7 @@ namespace quaroNix
                     }
                 }
             }
+            }
             return ret;
         }
 
@@ -375,7 +381,8 @@ namespace quaroNix
             {
                 return "Falta Loja";
             };
-            OleDbConnection conexao = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using (OleDbConnection conexao = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString()))
+            {
             conexao.Open();
             OleDbTransaction myTrans = conexao.BeginTransaction();
             OleDbCommand query = new OleDbCommand("select count(*) from TAB_VENDEDOR", conexao, myTrans);
@@ -430,6 +437,7 @@ namespace quaroNix
                     }
                 }
             }
+            }
             return ret;
         }
 
@@ -460,7 +468,8 @@ namespace quaroNix
             {
                 return "Falta Loja";
             };
-            OleDbConnection conexao = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using (OleDbConnection conexao = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString()))
+            {
             conexao.Open();
             OleDbTransaction myTrans = conexao.BeginTransaction();
             OleDbCommand query = new OleDbCommand("select count(*) from TAB_LOG_VENDA_CAIXA", conexao, myTrans);
@@ -659,6 +668,7 @@ namespace quaroNix
                         ret = ex.ToString();
                     }
                 }
+            }
             }
             return ret;
         }
