@@ -60,7 +60,8 @@ namespace quaroNix
             }
 
 
-            OleDbConnection vConexao = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using (OleDbConnection vConexao = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString()))
+            {
             vConexao.Open();
 
             OleDbTransaction vTrans = vConexao.BeginTransaction();
@@ -286,6 +287,8 @@ namespace quaroNix
                 }
             }
 
+            }
+
             return ret;
         }
 
@@ -331,7 +334,8 @@ namespace quaroNix
             }
 
 
-            OleDbConnection vConexao = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using (OleDbConnection vConexao = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString()))
+            {
             vConexao.Open();
 
             OleDbTransaction vTrans = vConexao.BeginTransaction();
@@ -756,6 +760,7 @@ namespace quaroNix
                                     CASAS_DECIMAIS_UNITARIO = p.CASAS_DECIMAIS_UNITARIO,
                                     ARREDONDA_TRUNCA = p.ARREDONDA_TRUNCA,
                                     CANCELA_ACRES_ITEM = p.CANCELA_ACRES_ITEM,
+                                    CANCELA_DESC_ITEM = p.CANCELA_DESC_ITEM,
                                     TOTALIZADOR_PARCIAL = p.TOTALIZADOR_PARCIAL,
                                     NUMERO_SERIE = p.NUMERO_SERIE,
                                     OBS_ORCAMENTO = p.OBS_ORCAMENTO,
@@ -825,6 +830,8 @@ namespace quaroNix
                         ret = ex.ToString();
                     }
                 }
+            }
+
             }
 
             return ret;
