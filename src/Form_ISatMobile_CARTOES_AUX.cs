@@ -212,10 +212,23 @@ namespace quaroNix
                     command.Parameters.AddWithValue("CODIGO_CREDENCIADORA", lbl_codigo_cred.Text);
                 }
 
-                int i1 = Convert.ToInt32(command.ExecuteScalar().ToString());
+                int i1 = 0;
+                try
+                {
+                    i1 = Convert.ToInt32(command.ExecuteScalar().ToString());
 
-                tran.Commit();
-                conn.Close();
+                    tran.Commit();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.ToString());
+                    tran.Rollback();
+                    return true;
+                }
+                finally
+                {
+                    if (conn.State == ConnectionState.Open) conn.Close();
+                }
 
                 if (i1 != 0)
                 {
