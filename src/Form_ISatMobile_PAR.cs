@@ -169,7 +169,7 @@ namespace quaroNix
                 OleDbTransaction vTransacao = vConexao.BeginTransaction();
                 OleDbCommand cmd = new OleDbCommand("insert into TAB_PARAMETROS_ISATMOB (PDV,INX,CONTROLA_VENDEDOR,MODELO_SAT,USA_MENSAGEM_SIMPLES,DESMEMBRA_ITENS,LIMITE_VALOR_VENDA,LIMITE_QTE_VENDA,LIMITE_AVISAR_FAZER_SANGRIA,CAMPO_ASSINATURA,VIAS_ORCAMENTO,GERA_CUPOM_FISCAL,GERA_RPS,EMITE_2_ENTRADAS,EMITE_RECIBO,EMITE_2_RECIBOS,IMPRIME_MSG,PERMITE_DAR_DESCONTO_ACRESCIMO,PERMITE_DAR_CORTESIA,SERVICO_RPS,IMPRIME_CODIGO_BARRAS,IMPRIME_CODIGO_QRCODE,PERGUNTA_IMPRIME,IMPRIME_CUPOM_ABERTURA,IMPOSTO_TOTAL_SERVICO,ZERA_SEQ_ENTRADA,USA_QTE_USA_FRACAO,USA_FOTO,USA_DEPTO_DIRETO,SAT_SIMPLES_NACIONAL,SAT_SERVICO_COMO_ACRES,SAT_CODIGO_SERVICO) values(:PDV,:INX,:CONTROLA_VENDEDOR,:MODELO_SAT,:USA_MENSAGEM_SIMPLES,:DESMEMBRA_ITENS,:LIMITE_VALOR_VENDA,:LIMITE_QTE_VENDA,:LIMITE_AVISAR_FAZER_SANGRIA,:CAMPO_ASSINATURA,:VIAS_ORCAMENTO,:GERA_CUPOM_FISCAL,:GERA_RPS,:EMITE_2_ENTRADAS,:EMITE_RECIBO,:EMITE_2_RECIBOS,:IMPRIME_MSG,:PERMITE_DAR_DESCONTO_ACRESCIMO,:PERMITE_DAR_CORTESIA,:SERVICO_RPS,:IMPRIME_CODIGO_BARRAS,:IMPRIME_CODIGO_QRCODE,:PERGUNTA_IMPRIME,:IMPRIME_CUPOM_ABERTURA,:IMPOSTO_TOTAL_SERVICO,:ZERA_SEQ_ENTRADA,:USA_QTE_USA_FRACAO,:USA_FOTO,:USA_DEPTO_DIRETO,:SAT_SIMPLES_NACIONAL,:SAT_SERVICO_COMO_ACRES,:SAT_CODIGO_SERVICO)", vConexao, vTransacao);
                 // Any exception in this block, including a parse failure above, rolls back the
-                // whole insert. The form still closes afterwards with nothing written.
+                // whole insert. The error is shown and the form stays open with nothing written.
                 try
                 {
                     // OleDb binds parameters by position, not by name, so each AddWithValue must
@@ -224,9 +224,12 @@ namespace quaroNix
                     cmd.ExecuteNonQuery();
                     vTransacao.Commit();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
                     vTransacao.Rollback();
+                    MessageBox.Show(ex.Message);
+                    vConexao.Close();
+                    return;
                 }
                 vConexao.Close();
 
@@ -279,15 +282,18 @@ namespace quaroNix
                     cmd.ExecuteNonQuery();
                     vTransacao.Commit();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
                     vTransacao.Rollback();
+                    MessageBox.Show(ex.Message);
+                    vConexao.Close();
+                    return;
                 }
             }
             // Both branches end here. Close on the connection already closed in the insert branch
             // does nothing.
             vConexao.Close();
-            // The form closes whether the commit or the rollback ran.
+            // The form closes only after a commit. A rollback shows the error and keeps it open.
             this.Close();
 
 
