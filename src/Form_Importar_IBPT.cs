@@ -360,7 +360,7 @@ namespace quaroNix
         private void butt_gera_relacao_Click(object sender, EventArgs e)
         {
 
-            this.GEROU_ISAT = true;
+            this.GEROU_ISAT = false;
             if (MessageBox.Show("Esta operação DEMORA uns 3 minutos. Continua ?", "Gera relação NCM x CEST x IBPT para iNFCe",
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
