@@ -354,6 +354,10 @@ public class Form_Importar_Winter : Form
             GC.Collect();
             return;
         }
+        if (dataGridView1.Rows.Count == 0)
+        {
+            return;
+        }
         OleDbConnection oleDbConnection = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
         oleDbConnection.Open();
         // The delete is committed in its own transaction before any insert. If it fails, it is
