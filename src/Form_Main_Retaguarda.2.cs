@@ -236,6 +236,7 @@ namespace quaroNix
                     Save_Get_Settings.SaveSetting("quaroNix", "local_remoto", "");
                     Save_Get_Settings.SaveSetting("quaroNix", "nome_servidor", "");
                     this.Close();
+                    return;
                 }
                 finally
                 {
@@ -296,8 +297,7 @@ namespace quaroNix
                                 DateTime data_arq = (Convert.ToDateTime(Data_Arquivo.Substring(0, 2) + "/" + Data_Arquivo.Substring(3, 2) + "/" + Data_Arquivo.Substring(6, 4)));
                                 TimeSpan DataInterval = DateTime.Now - data_arq;
                                 // Backups more than five whole days old are removed. If one
-                                // removal fails, the error is shown and the whole Load handler
-                                // returns, so operator login and everything after it are skipped.
+                                // removal fails, the error is shown and the next file is checked.
                                 if ((DataInterval.Days) > 5)
                                 {
                                     try
@@ -307,14 +307,17 @@ namespace quaroNix
                                     catch (System.Exception erro)
                                     {
                                         MessageBox.Show(erro.ToString());
-                                        return;
+                                        continue;
                                     }
                                 }
                             }
                         }
                         catch
                         {
-                            File.Delete(@"C:\LORDAFEN_DADOS\BD_IPDV_*.*");
+                            foreach (string arquivo in Directory.GetFiles(@"c:\lordafen_dados\", "BD_iPDV_*.*"))
+                            {
+                                File.Delete(arquivo);
+                            }
                         }
 
                         // The name carries hour and minute, so several backups on one day do not
@@ -559,7 +562,7 @@ namespace quaroNix
                 DaParametros = new OleDbDataAdapter(cmd);
                 DaParametros.Fill(TbParametros);
             }
-            DataRow drParametros = TbParametros.Rows[0];
+            DataRow drParametros = (TbParametros.Rows.Count != 0) ? TbParametros.Rows[0] : null;
             trans.Commit();
             conn.Close();
             if (TbParametros.Rows.Count != 0)
