@@ -22,6 +22,7 @@ namespace quaroNix
 
             // Cria o diálogo de espera
             var dlg = new Form_AtualizaBancoDados();
+            Exception erro = null;
 
             // Executa o processo em background
             Task.Run(() =>
@@ -34,7 +35,7 @@ namespace quaroNix
                 }
                 catch (Exception ex)
                 {
-                    ex.ToString();
+                    erro = ex;
                 }
             })
             .ContinueWith(_ =>
@@ -51,6 +52,9 @@ namespace quaroNix
 
             // 👇 Restaurar cursor padrão ao final
             Cursor.Current = Cursors.Default;
+
+            if (erro != null)
+                MessageBox.Show("Não foi possível atualizar o banco de dados.\r\n" + erro.Message, "Atualização do Banco de Dados", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         /// <summary>
