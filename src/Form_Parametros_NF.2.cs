@@ -394,10 +394,9 @@ namespace quaroNix
                 Variaveis_Globais.MENSAGEM_5 = tx_mensagem_5.Text.ToString();
                 Variaveis_Globais.MSG_RODAPE_1 = tx_rodape_1.Text.ToString();
                 Variaveis_Globais.MSG_RODAPE_2 = tx_rodape_2.Text.ToString();
-                // Convert.ToByte has no fallback here. Text that is empty, non-numeric or above
-                // 255 throws after the commit, so the row is saved but the globals from this line
-                // onward are not updated, and the error goes to the catch.
-                Variaveis_Globais.LINHAS_RODAPE = Convert.ToByte(tx_linhas_final_cupom.Text.ToString());
+                // The value written to LINHAS_FINAL_CUPOM above, with its fallback of 5, so the
+                // globals from this line onward are still updated after the commit.
+                Variaveis_Globais.LINHAS_RODAPE = (int)result;
                 Variaveis_Globais.SHUTDOWN = Convert.ToByte(ck_desliga_pc.Checked);
                 Variaveis_Globais.FECHA_TELA_RECEB_APOS_RECEBER = Convert.ToByte(ck_fecha_tela_receb.Checked);
                 Variaveis_Globais.TEXTO_CARTAO_COMANDA = Class_Rotinas.RemoverAcentuacao(tx_cartao_comanda.Text);
