@@ -896,6 +896,7 @@ namespace quaroNix
                   + ",RT_CST=:RT_CST,RT_CCLASSTRIB=:RT_CCLASSTRIB,RT_CBS=:RT_CBS,RT_IBS_ESTADUAL=:RT_IBS_ESTADUAL,RT_IBS_MUNICIPAL=:RT_IBS_MUNICIPAL,RT_IS_SELETIVO=:RT_IS_SELETIVO,RT_REDCBS=:RT_REDCBS,RT_REDIBS_ESTADUAL=:RT_REDIBS_ESTADUAL,RT_REDIBS_MUNICIPAL=:RT_REDIBS_MUNICIPAL"
                   + ", RT_UF_CODUF=:RT_UF_CODUF, RT_MUNICIPIO_COD=:RT_MUNICIPIO_COD, RT_NCM=:RT_NCM, RT_NCM_DESCRICAO=:RT_NCM_DESCRICAO, NFCE_QTRIB=:NFCE_QTRIB "
                   + " where CODIGO=:CODIGO", conn, trans);
+                bool atualizou = false;
                 try
                 {
                     // On update, the sector must also fit a byte; otherwise the update aborts.
@@ -1312,9 +1313,9 @@ namespace quaroNix
                     try
                     {
                         // Unlike the insert path, the RT rates are parsed again from the text
-                        // boxes, not taken from impostos. Dots are removed here, so "12.5" becomes
-                        // 125, while the insert path would read 12,5.
-                        cmd.Parameters.AddWithValue("RT_CBS", Convert.ToDecimal(rxtx_cbs.Text.ToString().Replace(".", "")));
+                        // boxes, not taken from impostos. The dot is changed to a comma, so "12.5"
+                        // reads as 12,5, as on the insert path.
+                        cmd.Parameters.AddWithValue("RT_CBS", Convert.ToDecimal(rxtx_cbs.Text.ToString().Replace('.', ',')));
                     }
                     catch
                     {
@@ -1322,7 +1323,7 @@ namespace quaroNix
                     }
                     try
                     {
-                        cmd.Parameters.AddWithValue("RT_IBS_ESTADUAL", Convert.ToDecimal(rttx_IBSESTADUAL.Text.ToString().Replace(".", "")));
+                        cmd.Parameters.AddWithValue("RT_IBS_ESTADUAL", Convert.ToDecimal(rttx_IBSESTADUAL.Text.ToString().Replace('.', ',')));
                     }
                     catch
                     {
@@ -1330,7 +1331,7 @@ namespace quaroNix
                     }
                     try
                     {
-                        cmd.Parameters.AddWithValue("RT_IBS_MUNICIPAL", Convert.ToDecimal(rttx_IBSMUNICIPAL.Text.ToString().Replace(".", "")));
+                        cmd.Parameters.AddWithValue("RT_IBS_MUNICIPAL", Convert.ToDecimal(rttx_IBSMUNICIPAL.Text.ToString().Replace('.', ',')));
                     }
                     catch
                     {
@@ -1338,7 +1339,7 @@ namespace quaroNix
                     }
                     try
                     {
-                        cmd.Parameters.AddWithValue("RT_IS_SELETIVO", Convert.ToDecimal(rttx_IS_SELETIVO.Text.ToString().Replace(".", "")));
+                        cmd.Parameters.AddWithValue("RT_IS_SELETIVO", Convert.ToDecimal(rttx_IS_SELETIVO.Text.ToString().Replace('.', ',')));
                     }
                     catch
                     {
@@ -1346,7 +1347,7 @@ namespace quaroNix
                     }
                     try
                     {
-                        cmd.Parameters.AddWithValue("RT_REDCBS", Convert.ToDecimal(rxtx_redcbs.Text.ToString().Replace(".", "")));
+                        cmd.Parameters.AddWithValue("RT_REDCBS", Convert.ToDecimal(rxtx_redcbs.Text.ToString().Replace('.', ',')));
                     }
                     catch
                     {
@@ -1354,7 +1355,7 @@ namespace quaroNix
                     }
                     try
                     {
-                        cmd.Parameters.AddWithValue("RT_REDIBS_ESTADUAL", Convert.ToDecimal(rttx_REDIBSESTADUAL.Text.ToString().Replace(".", "")));
+                        cmd.Parameters.AddWithValue("RT_REDIBS_ESTADUAL", Convert.ToDecimal(rttx_REDIBSESTADUAL.Text.ToString().Replace('.', ',')));
                     }
                     catch
                     {
@@ -1362,7 +1363,7 @@ namespace quaroNix
                     }
                     try
                     {
-                        cmd.Parameters.AddWithValue("RT_REDIBS_MUNICIPAL", Convert.ToDecimal(rttx_REDIBSMUNICIPAL.Text.ToString().Replace(".", "")));
+                        cmd.Parameters.AddWithValue("RT_REDIBS_MUNICIPAL", Convert.ToDecimal(rttx_REDIBSMUNICIPAL.Text.ToString().Replace('.', ',')));
                     }
                     catch
                     {
@@ -1387,6 +1388,7 @@ namespace quaroNix
                     cmd.ExecuteNonQuery();
 
                     trans.Commit();
+                    atualizou = true;
 
                     // The stock balance is adjusted only after the product update has committed,
                     // and only when the quantity changed. atualiza_saldo runs in its own step,
@@ -1403,7 +1405,7 @@ namespace quaroNix
                 catch (Exception zi1)
                 {
                     // The full exception is shown, then the update is rolled back. The finally
-                    // block still resets the fields and closes the form.
+                    // block leaves the fields and the form open.
                     MessageBox.Show(zi1.ToString());
                     trans.Rollback();
                     return;
@@ -1415,24 +1417,26 @@ namespace quaroNix
                         conn.Close();
                     }
 
-                    // The price change is logged only when UNITARIO differs from UNITARIO_ANTIGO.
-                    // This runs even when the update failed.
-                    if (UNITARIO_ANTIGO != UNITARIO)
+                    if (atualizou)
                     {
-                        Class_Rotinas.Guarda_Preco_Alterado(tx_codigo.Text, tx_descricao.Text, UNITARIO);
+                        // The price change is logged only when UNITARIO differs from UNITARIO_ANTIGO.
+                        // This runs only when the update succeeded.
+                        if (UNITARIO_ANTIGO != UNITARIO)
+                        {
+                            Class_Rotinas.Guarda_Preco_Alterado(tx_codigo.Text, tx_descricao.Text, UNITARIO);
+                        }
+                        // On update, the form is cleared and closed only after a successful save.
+                        tx_codigo.Text = "";
+                        tx_custo.Text = "0,00";
+                        tx_descricao.Text = "";
+                        tx_em_estoque.Text = "0";
+                        tx_estoque_minimo.Text = "0";
+                        tx_unitario.Text = "0,00";
+                        tx_codigo.Focus();
+                        tx_validade.Text = DateTime.Now.AddDays(30).ToShortDateString();
+                        atualizar_datagrid();
+                        Close();
                     }
-                    // On update, the form is always cleared and closed, whether the save succeeded
-                    // or not.
-                    tx_codigo.Text = "";
-                    tx_custo.Text = "0,00";
-                    tx_descricao.Text = "";
-                    tx_em_estoque.Text = "0";
-                    tx_estoque_minimo.Text = "0";
-                    tx_unitario.Text = "0,00";
-                    tx_codigo.Focus();
-                    tx_validade.Text = DateTime.Now.AddDays(30).ToShortDateString();
-                    atualizar_datagrid();
-                    Close();
 
                 }
             }
