@@ -314,7 +314,13 @@ namespace quaroNix
 			}
 			// This parse uses the current culture. The comma accepted by KeyPress is the decimal
 			// separator it expects.
-			Decimal XXX = Convert.ToDecimal(tx_unitario.Text.ToString());
+			Decimal XXX;
+			if (!Decimal.TryParse(tx_unitario.Text, out XXX))
+			{
+				tx_unitario.Text = "";
+				tx_unitario.Focus();
+				return;
+			}
             if (tx_3_digitos.Checked == true)
             {
                 tx_unitario.Text = String.Format("{0:N3}", XXX);
@@ -1004,12 +1010,18 @@ namespace quaroNix
 				{
 					tx_validade.Text = "0";
 				}
-				Int32 dias = Convert.ToInt32(tx_validade.Text);
+				Int32 dias;
+				if (!Int32.TryParse(tx_validade.Text, out dias))
+				{
+					tx_validade.Text = "";
+					tx_validade.Focus();
+					return;
+				}
 				data_valida = data_valida.AddDays(dias);
 			}
-			// The result is compared with the current date and time. Anything earlier clears the
+			// The result is compared with today's date. Anything earlier clears the
 			// field and keeps focus here.
-			if (data_valida < System.DateTime.Now)
+			if (data_valida.Date < System.DateTime.Today)
 			{
 				tx_validade.Text = "";
 				MessageBox.Show("Data de validade não pode ser menor que a data de HOJE","Data de Validade",MessageBoxButtons.OK, MessageBoxIcon.Information);
