@@ -55,6 +55,12 @@ namespace quaroNix
                 MessageBox.Show ( "Para incluir um fornecedor, deve-se ter o CÓDIGO DO PRODUTO" , "Escolher Produto" , MessageBoxButtons.OK , MessageBoxIcon.Information );
                 return;
             }
+            int cod_supri; // provisório, só para teste
+            if ( tx_fornecedor.Text.Length < 3 || !int.TryParse ( tx_fornecedor.Text.Substring ( 0 , 3 ) , out cod_supri ) )
+            {
+                MessageBox.Show ( "Selecione um fornecedor..." , "Falta fornecedor" , MessageBoxButtons.OK , MessageBoxIcon.Information );
+                return;
+            }
             // se é uma alteração ou primeira inclusão de fornecedores, tem que apagar dados do produto, se tiver, antes de gravar
             if ( O_QUE_FAZER == 1 )
             {
@@ -95,7 +101,6 @@ namespace quaroNix
                 }
             }
             // se produto foi escolhido, continua com a gravação dos dados
-            int cod_supri = Convert.ToByte ( tx_fornecedor.Text.Substring ( 0 , 3 ) ); // provisório, só para teste
             // inclui o fornecedor na tabela de fornecedores do produto;
             if ( cod_supri > 0 )
             {
