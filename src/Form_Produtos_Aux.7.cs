@@ -61,11 +61,15 @@ namespace quaroNix
             {
                 conn.Close();
             }
-            // The count box defaults to 10000; Convert.ToInt32 on text that is not a whole number
-            // throws here, after the catalogue is already empty.
+            // The count box defaults to 10000; text that is not a whole number ends the method
+            // here, after the catalogue is already empty.
             string qte = Microsoft.VisualBasic.Interaction.InputBox("Informe qte de itens para teste", "Qte", "10000", 100, 200);
             int vezes = 0;
-            int maximo = Convert.ToInt32(qte);
+            int maximo;
+            if (!int.TryParse(qte, out maximo))
+            {
+                return;
+            }
             // Codes count up by one from this start, so a run of 10000 uses 9999999900001 to
             // 9999999910000.
             long codigoteste = 9999999900001;
