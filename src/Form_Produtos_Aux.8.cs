@@ -347,10 +347,11 @@ namespace quaroNix
             }
             catch (Exception er)
             {
-                er.ToString();
                 // The update is a single statement inside the transaction, so after a rollback no
                 // row has the new rate.
                 trans.Rollback();
+                MessageBox.Show("Erro ao atualizar % FCP: " + er.Message, "Replica % FCP", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                return;
             }
             finally { conn.Close(); }
             MessageBox.Show("Itens com este NCM atualizados com este¨% FCP.", "% FCP replicados", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
