@@ -638,8 +638,15 @@ namespace quaroNix
 						this.lista_COFINS.SelectedIndex = 0;
 					}
 					PROD_ARRUMA_STRING = this.ROW_SELECIONADA["SAT_ALIQUOTA_PIS"].ToString();
-					// An empty or non-numeric rate throws here and skips the rest of this block.
-					this.tx_PIS.Text = string.Format("{0:N2}", Convert.ToDecimal(PROD_ARRUMA_STRING));
+					// An empty or non-numeric PIS rate shows as 0,00.
+					try
+					{
+						this.tx_PIS.Text = string.Format("{0:N2}", Convert.ToDecimal(PROD_ARRUMA_STRING));
+					}
+					catch
+					{
+						this.tx_PIS.Text = "0,00";
+					}
 					PROD_ARRUMA_STRING = this.ROW_SELECIONADA["SAT_ALIQUOTA_COFINS"].ToString();
 					this.tx_cofins.Text = string.Format("{0:N2}", Convert.ToDecimal(PROD_ARRUMA_STRING));
 					PROD_ARRUMA_STRING = this.ROW_SELECIONADA["SAT_ALIQUOTA_ICMS"].ToString();
