@@ -4147,7 +4147,7 @@ namespace quaroNix.Helpers
             // Rest Api
             //
             string uri = string.Empty;
-            uri = "https://fiscal-api.example/GetAllLISTA_SIT_TRIBUTARIA?SIMPLES_NAC=1&NFE_NFCE_SAT=NFCE";
+            uri = "https://fiscal-api.example/GetAllLISTA_SIT_TRIBUTARIA?SIMPLES_NAC=" + Uri.EscapeDataString(SIMPLES_NAC) + "&NFE_NFCE_SAT=" + Uri.EscapeDataString(NFE_NFCE_SAT);
 
             List<LISTA_SIT_TRIBUTARIA> LstSit_Trib = new List<LISTA_SIT_TRIBUTARIA>();
             var conteudo = new StringContent(JsonConvert.SerializeObject(null,
