@@ -393,8 +393,8 @@ namespace quaroNix.Relatorios
             // 
             FORNECEDOR5.Description = "FORNECEDOR5";
             FORNECEDOR5.Name = "FORNECEDOR5";
-            FORNECEDOR5.Type = typeof(int);
-            FORNECEDOR5.ValueInfo = "0";
+            FORNECEDOR5.Type = typeof(string);
+            FORNECEDOR5.ValueInfo = "";
             FORNECEDOR5.Visible = false;
             // 
             // xrLabel21
