@@ -508,6 +508,7 @@ namespace quaroNix.Retorma_Tributaria
                         myTrans.Rollback();
                     }
                 }
+                conn.Close();
 
             }
             catch (Exception e)
@@ -555,6 +556,7 @@ namespace quaroNix.Retorma_Tributaria
                         myTrans.Rollback();
                     }
                 }
+                conn.Close();
 
             }
             catch (Exception e)
@@ -603,6 +605,7 @@ namespace quaroNix.Retorma_Tributaria
                         myTrans.Rollback();
                     }
                 }
+                conn.Close();
 
             }
             catch (Exception e)
@@ -648,6 +651,7 @@ namespace quaroNix.Retorma_Tributaria
                         myTrans.Rollback();
                     }
                 }
+                conn.Close();
 
             }
             catch (Exception e)
@@ -693,6 +697,7 @@ namespace quaroNix.Retorma_Tributaria
                         myTrans.Rollback();
                     }
                 }
+                conn.Close();
 
             }
             catch (Exception e)
@@ -782,6 +787,7 @@ namespace quaroNix.Retorma_Tributaria
 
 
                 }
+                conn.Close();
 
             }
             catch (Exception e)
@@ -838,6 +844,7 @@ namespace quaroNix.Retorma_Tributaria
                         }
                     }
                 }
+                conn.Close();
 
             }
             catch (Exception e)
@@ -891,6 +898,7 @@ namespace quaroNix.Retorma_Tributaria
                         }
                     }
                 }
+                conn.Close();
 
             }
             catch (Exception e)
