@@ -250,9 +250,11 @@ namespace quaroNix.Retorma_Tributaria
             {
                 MessageBox.Show(ex.ToString());
                 transaction.Rollback();
+                Cursor.Current = Cursors.Default;
+                return;
             }
 
-            // The reset and row marking below run after both commit and rollback.
+            // The reset and row marking below run only after a commit.
             Cursor.Current = Cursors.Default;
 
             // Limpa os campos depois de gravar
@@ -263,6 +265,7 @@ namespace quaroNix.Retorma_Tributaria
             tx_iseletivo.Text = "obrigatório"; tx_iseletivo.ForeColor = Color.Red;
 
             // após salvar
+            if (!_rowIndexPendente.HasValue) return;
             DataGridViewRow row = dataGridView1.Rows[_rowIndexPendente.Value];
             row.Cells["Marcado"].Value = true;
             row.ReadOnly = true; // bloqueia edição
@@ -321,6 +324,8 @@ namespace quaroNix.Retorma_Tributaria
             {
                 MessageBox.Show(ex.ToString());
                 transaction.Rollback();
+                Cursor.Current = Cursors.Default;
+                return;
             }
 
             Cursor.Current = Cursors.Default;
