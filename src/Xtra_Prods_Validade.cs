@@ -574,7 +574,7 @@ namespace quaroNix.Relatorios
             xrTableCell25.StylePriority.UseTextAlignment = false;
             xrSummary2.FormatString = "{0:#,#}";
             xrSummary2.Func = SummaryFunc.Count;
-            xrSummary2.Running = SummaryRunning.Page;
+            xrSummary2.Running = SummaryRunning.Report;
             xrTableCell25.Summary = xrSummary2;
             xrTableCell25.TextAlignment = TextAlignment.MiddleCenter;
             xrTableCell25.Weight = 1D;
