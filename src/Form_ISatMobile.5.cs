@@ -23,7 +23,8 @@ namespace quaroNix
             int loja; int.TryParse(tx_loja.Text, out loja); if (loja == 0) { loja = 1; };
             parametro.NUMERO_LOJA = loja; if (tx_loja.Text.Length == 0) { return "Falta Loja"; }
 
-            OleDbConnection conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using (OleDbConnection conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString()))
+            {
             conn.Open(); OleDbTransaction myTrans = conn.BeginTransaction();
             OleDbCommand cmd = new OleDbCommand("select count(*) from TAB_PARAMETROS_ISATMOB", conn, myTrans);
             int NUMERO = Convert.ToInt32(cmd.ExecuteScalar().ToString()); myTrans.Commit();
@@ -100,6 +101,7 @@ namespace quaroNix
                     }
                 }
             }
+            }
             return ret;
         }
 
@@ -116,7 +118,8 @@ namespace quaroNix
             int loja; int.TryParse(tx_loja.Text, out loja); if (loja == 0) { loja = 1; };
             indicetec.NUMERO_LOJA = loja; if (tx_loja.Text.Length == 0) { return "Falta Loja"; }
 
-            OleDbConnection conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using (OleDbConnection conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString()))
+            {
             conn.Open(); OleDbTransaction myTrans = conn.BeginTransaction();
             OleDbCommand cmd = new OleDbCommand("select count(*) from TAB_PRD_INDICE_TEC", conn, myTrans);
             int NUMERO = Convert.ToInt32(cmd.ExecuteScalar().ToString()); myTrans.Commit();
@@ -162,6 +165,7 @@ namespace quaroNix
                     }
                 }
             }
+            }
             return ret;
         }
 
@@ -178,7 +182,8 @@ namespace quaroNix
             int loja; int.TryParse(tx_loja.Text, out loja); if (loja == 0) { loja = 1; };
             senhas.NUMERO_LOJA = loja; if (tx_loja.Text.Length == 0) { return "Falta Loja"; }
 
-            OleDbConnection conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using (OleDbConnection conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString()))
+            {
             conn.Open(); OleDbTransaction myTrans = conn.BeginTransaction();
             OleDbCommand cmd = new OleDbCommand("select count(*) from TAB_SENHAS", conn, myTrans);
             int NUMERO = Convert.ToInt32(cmd.ExecuteScalar().ToString()); myTrans.Commit();
@@ -240,6 +245,7 @@ namespace quaroNix
                         ret = erro.ToString();
                     }
                 }
+            }
             }
             return ret;
         }
