@@ -65,7 +65,8 @@ namespace quaroNix
 
 
             // The same connection is used for the count and the full read.
-            OleDbConnection conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using (OleDbConnection conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString()))
+            {
             conn.Open();
             OleDbTransaction vTransaction = conn.BeginTransaction();
             OleDbCommand vCommand = new OleDbCommand("select count(*) from TAB_PRODUTOS", conn, vTransaction);
@@ -836,6 +837,7 @@ namespace quaroNix
                     }
                 }
             }
+            }
             // Returns "" when the upload finished or when there were no rows. Otherwise it returns
             // a message or exception text.
             return ret;
@@ -880,7 +882,8 @@ namespace quaroNix
             }
 
 
-            OleDbConnection conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using (OleDbConnection conn = new OleDbConnection(Variaveis_Globais.cria_conexao().ToString()))
+            {
             conn.Open();
             OleDbTransaction vTransaction = conn.BeginTransaction();
             OleDbCommand vCommand = new OleDbCommand("select count(*) from TAB_SETOR", conn, vTransaction);
@@ -964,6 +967,7 @@ namespace quaroNix
                         ret = Msg.ToString();
                     }
                 }
+            }
             }
             return ret;
         }
