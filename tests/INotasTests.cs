@@ -54,8 +54,10 @@ namespace quaroNix.Tests
             Banco.Executa("insert into TAB_PRODUTOS (CODIGO, SETOR, DESCRICAO, UNITARIO) values ('789', 2, 'AGUA', 2.5)");
             Banco.Executa("insert into TAB_PRODUTOS (CODIGO, SETOR, DESCRICAO, UNITARIO) values ('790', 2, 'SUCO', 6)");
             Banco.Executa("insert into TAB_MSG_ISATMOB (INX, MENSAGEM_1, MENSAGEM_RODAPE) values (0, 'VOLTE SEMPRE', 'OBRIGADO')");
+            Banco.Executa("insert into TAB_FORNECEDOR (NOME, BAIRRO, CIDADE) values ('DISTRIBUIDORA', 'CENTRO', 'CAMPINAS')");
+            Banco.Executa("insert into TAB_PRD_INDICE_TEC (CODIGO, COD_INGREDIENTE, QTE_INGREDIENTE) values ('790', '789', 2)");
             Abre("parâmetrosISatMobToolStripMenuItem_Click", Tela.Em<Form_ISatMobile_PAR>(f => Tela.Botao(f, "butt_sair")));
-            string[] tabelas = { "select ID, NOME_CARTAO, NOME_CREDENCIADORA, CNPJ_CREDENCIADORA from TAB_CARTOES order by ID", "select * from TAB_SETOR", "select CODIGO, SETOR, DESCRICAO, UNITARIO from TAB_PRODUTOS order by CODIGO", "select * from TAB_MSG_ISATMOB", "select * from TAB_SENHAS", "select * from TAB_PARAMETROS_ISATMOB" };
+            string[] tabelas = { "select ID, NOME_CARTAO, NOME_CREDENCIADORA, CNPJ_CREDENCIADORA from TAB_CARTOES order by ID", "select * from TAB_SETOR", "select CODIGO, SETOR, DESCRICAO, UNITARIO from TAB_PRODUTOS order by CODIGO", "select * from TAB_MSG_ISATMOB", "select * from TAB_SENHAS", "select * from TAB_PARAMETROS_ISATMOB", "select NOME, BAIRRO, CIDADE from TAB_FORNECEDOR", "select * from TAB_PRD_INDICE_TEC" };
             string antes = Linhas(tabelas);
             new System.Net.WebClient().UploadString("http://fiscal-api.example/__pago", "11222333000181");
             Abre("importarExportarToolStripMenuItem_Click",
@@ -65,7 +67,7 @@ namespace quaroNix.Tests
                 Tela.Mensagem("Dados Enviados"),
                 Tela.Em<Form_ISatMobile>(f =>
                 {
-                    foreach (string t in new[] { "TAB_CARTOES", "TAB_SETOR", "TAB_PRODUTOS", "TAB_MSG_ISATMOB", "TAB_SENHAS", "TAB_PARAMETROS_ISATMOB" }) Banco.Executa("delete from " + t);
+                    foreach (string t in new[] { "TAB_CARTOES", "TAB_SETOR", "TAB_PRODUTOS", "TAB_MSG_ISATMOB", "TAB_SENHAS", "TAB_PARAMETROS_ISATMOB", "TAB_FORNECEDOR", "TAB_PRD_INDICE_TEC" }) Banco.Executa("delete from " + t);
                     Tela.Botao(f, "butt_marcar_todos"); Tela.Botao(f, "butt_importar");
                 }),
                 Tela.Mensagem("importar Local"),

@@ -243,7 +243,7 @@ namespace quaroNix.Tests
         }
 
         [Fact]
-        public void Winter_sem_a_tabela_de_produtos_e_reportado()
+        public void Winter_sem_a_tabela_de_produtos_e_reportado_e_nao_apaga_os_produtos()
         {
             string mdb = Path.Combine(pasta, "OUTRO.MDB");
             File.WriteAllBytes(mdb, Mdb("Tab - Clientes", new[] { "Nome" }, "T", new object[] { "ANA" }));
@@ -251,6 +251,8 @@ namespace quaroNix.Tests
                 Tela.Em<Form_Importar_Winter>(f => Tela.Botao(f, "butt_seleciona_bd_destino")),
                 Arquivo(mdb),
                 Tela.Mensagem("Tab - Produtos"),
+                Tela.Em<Form_Importar_Winter>(f => Tela.Botao(f, "butt_importar")),
+                Tela.Mensagem("SERÃO APAGADOS", "Yes"),
                 Fecha<Form_Importar_Winter>());
             Assert.Equal(2, Convert.ToInt32(Banco.Valor("select count(*) from TAB_PRODUTOS")));
         }
