@@ -34,7 +34,18 @@ namespace quaroNix.Tests
         {
             Tela.Roda(() => Tela.Menu(Tela.Principal(), "produtosToolStripMenuItem"),
                 Tela.Em<Form_Produtos>(f => Tela.Botao(f, "butt_incluir")),
-                Ok_Ate<Form_Produtos_Aux>(f => { Preenche(f, "1001", "CAFE", "10,50"); Tela.Botao(f, "butt_incluir"); }),
+                Ok_Ate<Form_Produtos_Aux>(f =>
+                {
+                    Preenche(f, "1001", "CAFE", "10,50");
+                    // zero days of validity is today, which the field takes
+                    Tela.Digita(f, "tx_validade", "0");
+                    f.BeginInvoke((Action)(() => f.GetType().GetMethod("tx_validade_Leave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty })));
+                }),
+                Ok_Ate<Form_Produtos_Aux>(f =>
+                {
+                    Assert.Equal(DateTime.Today.ToShortDateString(), ((Control)Tela.Campo(f, "tx_validade")).Text);
+                    Tela.Botao(f, "butt_incluir");
+                }),
                 Ok_Ate<Form_Produtos_Aux>(f => f.BeginInvoke((Action)f.Close)),
                 Ok_Ate<Form_Produtos>(f => f.BeginInvoke((Action)f.Close)));
             Assert.Equal("CAFE", Banco.Valor("select DESCRICAO from TAB_PRODUTOS where CODIGO = '1001'"));
