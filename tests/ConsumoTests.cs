@@ -5,7 +5,7 @@ using static quaroNix.Tests.FechamentosTests;
 
 namespace quaroNix.Tests
 {
-    // Issue 10: consumption cards, quotations, orders and expenses, through the main window's menus.
+    // Consumption cards, quotations, orders and expenses, through the main window's menus.
     public class ConsumoTests
     {
         public ConsumoTests()

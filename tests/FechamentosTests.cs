@@ -9,7 +9,7 @@ using Xunit;
 
 namespace quaroNix.Tests
 {
-    // Issue 9: closings and consultations, through the main window's menus, on sales rows seeded here.
+    // Closings and consultations, through the main window's menus, on sales rows seeded here.
     public class FechamentosTests
     {
         static readonly DateTime HOJE = DateTime.Today, ONTEM = DateTime.Today.AddDays(-1);
