@@ -385,7 +385,13 @@ namespace quaroNix
 				CUSTO = 0;
 				return;
 			}
-			Decimal XXX = Convert.ToDecimal(tx_custo.Text.ToString());
+			Decimal XXX;
+			if (!Decimal.TryParse(tx_custo.Text, out XXX))
+			{
+				tx_custo.Text = "";
+				tx_custo.Focus();
+				return;
+			}
             if (tx_3_digitos.Checked == true)
             {
                 tx_custo.Text = String.Format("{0:N3}", XXX);

@@ -736,9 +736,15 @@ namespace quaroNix
             }
             else
             {
-                // Convert.ToDecimal throws on text it cannot parse, such as a lone comma, since
-                // the key filter still allows it.
-                decimal zx = Convert.ToDecimal(tx_preco_desconto_qte.Text.ToString());
+                // Text that does not parse, such as a lone comma, which the key filter still
+                // allows, is cleared and focus stays here.
+                decimal zx;
+                if (!decimal.TryParse(tx_preco_desconto_qte.Text, out zx))
+                {
+                    tx_preco_desconto_qte.Text = "";
+                    tx_preco_desconto_qte.Focus();
+                    return;
+                }
                 tx_preco_desconto_qte.Text = (String.Format("{0:N2}", zx));
             }
         }
