@@ -314,8 +314,8 @@ namespace quaroNix
 			}
 			// This parse uses the current culture. The comma accepted by KeyPress is the decimal
 			// separator it expects.
-			Decimal XXX;
-			if (!Decimal.TryParse(tx_unitario.Text, out XXX))
+			Decimal valor;
+			if (!Decimal.TryParse(tx_unitario.Text, out valor))
 			{
 				tx_unitario.Text = "";
 				tx_unitario.Focus();
@@ -323,13 +323,13 @@ namespace quaroNix
 			}
             if (tx_3_digitos.Checked == true)
             {
-                tx_unitario.Text = String.Format("{0:N3}", XXX);
+                tx_unitario.Text = String.Format("{0:N3}", valor);
             }
             else
             {
-                tx_unitario.Text = String.Format("{0:N2}", XXX);
+                tx_unitario.Text = String.Format("{0:N2}", valor);
             }
-            UNITARIO = XXX;
+            UNITARIO = valor;
 		}
 		/// <summary>
 		/// Only digits, the comma and Backspace reach the price field. Every other key is swallowed
@@ -385,8 +385,8 @@ namespace quaroNix
 				CUSTO = 0;
 				return;
 			}
-			Decimal XXX;
-			if (!Decimal.TryParse(tx_custo.Text, out XXX))
+			Decimal valor;
+			if (!Decimal.TryParse(tx_custo.Text, out valor))
 			{
 				tx_custo.Text = "";
 				tx_custo.Focus();
@@ -394,13 +394,13 @@ namespace quaroNix
 			}
             if (tx_3_digitos.Checked == true)
             {
-                tx_custo.Text = String.Format("{0:N3}", XXX);
+                tx_custo.Text = String.Format("{0:N3}", valor);
             }
             else
             {
-                tx_custo.Text = String.Format("{0:N2}", XXX);
+                tx_custo.Text = String.Format("{0:N2}", valor);
             }
-            CUSTO = XXX;
+            CUSTO = valor;
 		}
 		private void tx_custo_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
@@ -477,8 +477,8 @@ namespace quaroNix
 			}
 			// "0.##" drops trailing zeros. For example, 12,500 is shown as "12,5" and 12,00 is
 			// shown as "12".
-			Decimal XXX = Convert.ToDecimal(tx_em_estoque.Text.ToString());
-			tx_em_estoque.Text = String.Format("{0:0.##}", XXX);
+			Decimal valor = Convert.ToDecimal(tx_em_estoque.Text.ToString());
+			tx_em_estoque.Text = String.Format("{0:0.##}", valor);
 		}
 		private void tx_em_estoque_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
@@ -542,8 +542,8 @@ namespace quaroNix
 				tx_estoque_minimo.Text = "0";
 				return;
 			}
-			Decimal XXX = Convert.ToDecimal(tx_estoque_minimo.Text.ToString());
-			tx_estoque_minimo.Text = String.Format("{0:0.##}", XXX);
+			Decimal valor = Convert.ToDecimal(tx_estoque_minimo.Text.ToString());
+			tx_estoque_minimo.Text = String.Format("{0:0.##}", valor);
 		}
 		private void tx_comissao_Enter(object sender, System.EventArgs e)
 		{
@@ -557,14 +557,14 @@ namespace quaroNix
 		/// </summary>
 		private void tx_comissao_Leave(object sender, System.EventArgs e)
 		{
-			Decimal XXX = tx_comissao.Text == "" ? 0 : Convert.ToDecimal(tx_comissao.Text.ToString());
+			Decimal valor = tx_comissao.Text == "" ? 0 : Convert.ToDecimal(tx_comissao.Text.ToString());
 			tx_comissao.BackColor = System.Drawing.SystemColors.Window;
-			if (tx_comissao.Text == "" || (XXX > 100))
+			if (tx_comissao.Text == "" || (valor > 100))
 			{
 				tx_comissao.Text = "0,00";
 				return;
 			}
-			tx_comissao.Text = String.Format("{0:N2}", XXX);
+			tx_comissao.Text = String.Format("{0:N2}", valor);
 		}
 		private void tx_comissao_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
@@ -892,8 +892,8 @@ namespace quaroNix
 				tx_imposto.Text = "0,00";
 				return;
 			}
-			Decimal XXX = Convert.ToDecimal(tx_imposto.Text.ToString());
-			tx_imposto.Text = String.Format("{0:N2}", XXX);
+			Decimal valor = Convert.ToDecimal(tx_imposto.Text.ToString());
+			tx_imposto.Text = String.Format("{0:N2}", valor);
 		}
 		private void tx_imposto_total_Leave(object sender, System.EventArgs e)
 		{
@@ -903,8 +903,8 @@ namespace quaroNix
 				tx_imposto_total.Text = "0,00";
 				return;
 			}
-			Decimal XXX = Convert.ToDecimal(tx_imposto_total.Text.ToString());
-			tx_imposto_total.Text = String.Format("{0:N2}", XXX);
+			Decimal valor = Convert.ToDecimal(tx_imposto_total.Text.ToString());
+			tx_imposto_total.Text = String.Format("{0:N2}", valor);
 		}
 		private void tx_imposto_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{

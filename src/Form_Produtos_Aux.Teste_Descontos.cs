@@ -738,14 +738,14 @@ namespace quaroNix
             {
                 // Text that does not parse, such as a lone comma, which the key filter still
                 // allows, is cleared and focus stays here.
-                decimal zx;
-                if (!decimal.TryParse(tx_preco_desconto_qte.Text, out zx))
+                decimal valor;
+                if (!decimal.TryParse(tx_preco_desconto_qte.Text, out valor))
                 {
                     tx_preco_desconto_qte.Text = "";
                     tx_preco_desconto_qte.Focus();
                     return;
                 }
-                tx_preco_desconto_qte.Text = (String.Format("{0:N2}", zx));
+                tx_preco_desconto_qte.Text = (String.Format("{0:N2}", valor));
             }
         }
         private void ck_tem_desconto_qte_Enter(object sender, EventArgs e)
