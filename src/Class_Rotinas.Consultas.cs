@@ -54,19 +54,17 @@ namespace quaroNix
                 INCLUIR.Parameters.AddWithValue("RZ", 0);
                 INCLUIR.ExecuteNonQuery();
                 TRANSACAO.Commit();
+                RESULTADO = true;
             }
             catch
             {
-                // An insert failure is rolled back and not rethrown. The caller is not told that
-                // the row was lost.
+                // An insert failure is rolled back and not rethrown; the caller gets false.
                 TRANSACAO.Rollback();
             }
             finally
             {
                 con.Close();
             }
-            // RESULTADO is never set to true in this method, so the returned value is always false
-            // whether the insert worked or not.
             return RESULTADO;
         }
 
@@ -446,7 +444,7 @@ namespace quaroNix
         {
             bool RESPOSTA = true;
 
-            OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
             CONEXAO_SQLITE.Open();
             OleDbTransaction TRANSACAO;
 
@@ -580,7 +578,7 @@ namespace quaroNix
         {
             bool RESPOSTA = true;
 
-            OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
             CONEXAO_SQLITE.Open();
             OleDbTransaction TRANSACAO;
 
@@ -646,7 +644,7 @@ namespace quaroNix
         {
             bool RESPOSTA = true;
 
-            OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
             CONEXAO_SQLITE.Open();
             OleDbTransaction TRANSACAO;
 
@@ -697,7 +695,7 @@ namespace quaroNix
         {
             bool RESPOSTA = true;
 
-            OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
             CONEXAO_SQLITE.Open();
             OleDbTransaction TRANSACAO;
 
@@ -765,7 +763,7 @@ namespace quaroNix
         {
             bool RESPOSTA = true;
 
-            OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
             CONEXAO_SQLITE.Open();
             OleDbTransaction TRANSACAO;
 
@@ -836,7 +834,7 @@ namespace quaroNix
         {
             bool RESPOSTA = true;
 
-            OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
             CONEXAO_SQLITE.Open();
             OleDbTransaction TRANSACAO;
 
@@ -865,7 +863,7 @@ namespace quaroNix
         {
             bool RESPOSTA = true;
 
-            OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
             CONEXAO_SQLITE.Open();
             OleDbTransaction TRANSACAO;
 
@@ -897,7 +895,7 @@ namespace quaroNix
         {
             bool RESPOSTA = true;
 
-            OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
             CONEXAO_SQLITE.Open();
             OleDbTransaction TRANSACAO;
             // TAB_PRODUTOS
@@ -928,7 +926,7 @@ namespace quaroNix
         {
             bool RESPOSTA = true;
 
-            OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
             CONEXAO_SQLITE.Open();
             OleDbTransaction TRANSACAO;
 
@@ -997,7 +995,7 @@ namespace quaroNix
         {
             bool RESPOSTA = true;
 
-            OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
             CONEXAO_SQLITE.Open();
             OleDbTransaction TRANSACAO;
 
@@ -1040,7 +1038,7 @@ namespace quaroNix
         {
             bool RESPOSTA = true;
 
-            OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
             CONEXAO_SQLITE.Open();
             OleDbTransaction TRANSACAO;
 
@@ -1107,7 +1105,7 @@ namespace quaroNix
         {
             bool RESPOSTA = true;
 
-            OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
             CONEXAO_SQLITE.Open();
             OleDbTransaction TRANSACAO;
 
@@ -1140,7 +1138,7 @@ namespace quaroNix
         {
             bool RESPOSTA = true;
 
-            OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
             CONEXAO_SQLITE.Open();
             OleDbTransaction TRANSACAO;
 
@@ -1172,7 +1170,7 @@ namespace quaroNix
         {
             string RESPOSTA = "";
 
-            OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
             CONEXAO_SQLITE.Open();
 
 
@@ -1203,7 +1201,7 @@ namespace quaroNix
         {
             string RESPOSTA = "Operador";
 
-            OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
+            using OleDbConnection CONEXAO_SQLITE = new System.Data.OleDb.OleDbConnection(Variaveis_Globais.cria_conexao().ToString());
             CONEXAO_SQLITE.Open();
 
 

@@ -47,6 +47,12 @@ namespace quaroNix.Tests
             }
         }
 
+        // connections open on this database, the asking one included
+        public static int Conexoes()
+        {
+            return Convert.ToInt32(Valor("select count(*) from MON$ATTACHMENTS where MON$SYSTEM_FLAG = 0"));
+        }
+
         public static void Executa(string sql)
         {
             using (FbConnection conn = new FbConnection("DataSource=localhost;Database=" + Arquivo + ";User=SYSDBA;Password=masterkey;Charset=UTF8;Pooling=false"))

@@ -36,6 +36,25 @@ namespace quaroNix.Tests
         }
 
         [Fact]
+        public void Ocorrencia_gravada_retorna_true_e_consultas_fecham_a_conexao()
+        {
+            Banco.Executa("insert into TAB_PRODUTOS (CODIGO, SETOR) values ('P1', 1)");
+            int antes = Banco.Conexoes();
+            Assert.True(Class_Rotinas.Atualiza_Ocorrencias(3, "ANA", "ESTORNO", "CARTAO", 5, "P1", "REFRIGERANTE", 5, 1));
+            Assert.False(Class_Rotinas.Ve_Se_Setor_Pode_Ser_Apagado("1"));
+            foreach (Func<string, bool> ve in new Func<string, bool>[] { Class_Rotinas.Ve_Se_Produto_Pode_Ser_Apagado, Class_Rotinas.Ve_Se_Comanda_Pode_Ser_Apagado,
+                Class_Rotinas.Ve_Se_Fornecedor_Pode_Ser_Apagado, Class_Rotinas.Ve_Se_Unidade_Pode_Ser_Apagado, Class_Rotinas.Ve_Se_Tamanho_Pode_Ser_Apagado,
+                Class_Rotinas.Ve_Se_Cor_Pode_Ser_Apagado, Class_Rotinas.Ve_Se_Familia_Pode_Ser_Apagado, Class_Rotinas.Ve_Se_Operador_Pode_Ser_Apagado,
+                Class_Rotinas.Ve_Se_Convenio_Pode_Ser_Apagado, Class_Rotinas.Ve_Se_Vendedor_Pode_Ser_Apagado, Class_Rotinas.Ve_Se_Cartao_Pode_Ser_Apagado,
+                Class_Rotinas.Ve_Se_Cliente_Pode_Ser_Apagado })
+                Assert.True(ve("9"));
+            Assert.Equal("", new Class_Rotinas().Pega_Nome_Vendedor(9));
+            Assert.Equal("Operador", new Class_Rotinas().Pega_Nome_Operador(9));
+            Assert.Equal(antes, Banco.Conexoes());
+            Assert.Equal("ESTORNO", Banco.Valor("select OPERACAO_FEITA from TAB_OCORRENCIAS"));
+        }
+
+        [Fact]
         public void Documentos_validados_e_formatados()
         {
             Assert.True(Class_Rotinas.valida_CPF_CNPJ("529.982.247-25"));
