@@ -48,7 +48,9 @@ namespace quaroNix{
             NFE_PATH_LOGO = Save_Get_Settings.GetSetting("quaroNix", "PATH_LOGO", "");
             if (NFE_PATH_LOGO.Length > 0)
             {
-                image_logo.Image = new System.Drawing.Bitmap(NFE_PATH_LOGO);
+                // A stored logo that was moved or deleted leaves the picture empty.
+                try { image_logo.Image = new System.Drawing.Bitmap(NFE_PATH_LOGO); }
+                catch { ; }
             }
             else
             {
@@ -622,6 +624,8 @@ namespace quaroNix{
                     {
                         MessageBox.Show(ee.ToString(), "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         dbTrans.Rollback();
+                        conn.Close();
+                        return;
                     }
 
                     // The grids are refreshed right after the delete, before the sale log and
@@ -739,6 +743,7 @@ namespace quaroNix{
                         {
                         }
                     }
+                    conn.Close();
                 }
             }
             catch (Exception fff)
@@ -777,6 +782,7 @@ namespace quaroNix{
                 
                 if (conta.Rows.Count == 0)
                 {
+                    conn.Close();
                     Atualiza_Grid();                    
                     Atualiza_Grid_Nao_Gerados();
                     return;
@@ -812,7 +818,7 @@ namespace quaroNix{
                 MessageBox.Show("Erro ao tentar recuperar XML / Danfe", "Erro impressão do Danfe", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 dbTrans.Rollback();
             }
-
+            conn.Close();
 
             Atualiza_Grid();            
             Atualiza_Grid_Nao_Gerados();

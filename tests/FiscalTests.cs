@@ -32,11 +32,11 @@ namespace quaroNix.Tests
             Banco.Executa("insert into " + tabela + " (PDV, SAT_COMANDO, TIPO_CONTA, SEQUENCIAL_CONTA, CPF_CNPJ, SAT_DANFE_GERADO, SAT_DATA, SAT_DATA_DANFE_GERADO, SAT_RET_VALOR_TOTAL_CFE, SAT_NCFE, SAT_CHAVE, SAT_XML, NFCE_CABECALHO, NFCE_PROTOCOLO) values (1, 1, 'BALCAO', " + seq + ", '', " + gerado + ", timestamp '" + d + "', timestamp '" + d + "'" + ", '25.50', '" + seq + "', '" + chave + "', '" + Xml(chave, "25.50") + "', 'LINHA 1|LINHA 2', '" + protocolo + "')");
         }
 
-        // a click on the button cell 'coluna' of row 'linha' of the screen's dataGridView1
-        private static void Celula(Form f, string coluna, int linha)
+        // a click on the button cell 'coluna' of row 'linha' of the screen's grid (dataGridView1 unless named)
+        private static void Celula(Form f, string coluna, int linha, string grade = "dataGridView1")
         {
-            DataGridView g = (DataGridView)Tela.Campo(f, "dataGridView1");
-            MethodInfo m = f.GetType().GetMethod("dataGridView1_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            DataGridView g = (DataGridView)Tela.Campo(f, grade);
+            MethodInfo m = f.GetType().GetMethod(grade + "_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic);
             f.BeginInvoke((Action)(() =>
             {
                 g.CurrentCell = g.Rows[linha].Cells[coluna];
@@ -100,10 +100,13 @@ namespace quaroNix.Tests
         [Fact]
         public void Cancelamento_em_30_min_pede_protocolo_e_devolve_o_estoque()
         {
+            int antes = 0, depois = -1;
             Variaveis_Globais.IMPRESSORA_PADRAO_WINDOWS = 0;
             Variaveis_Globais.PORTA_SERIAL = "CUPSPDF";
+            Save_Get_Settings.SaveSetting("quaroNix", "PATH_LOGO", Path.Combine(Environment.CurrentDirectory, "logo_apagado.bmp"));
             Cupom("DANFE_NFCE_SAT", 5, "35000000000000000000000000000000000000000005", 0, 1, "135260000000001");
             Cupom("DANFE_NFCE_SAT", 6, "35000000000000000000000000000000000000000006");
+            Cupom("DANFE_NFCE_SAT", 9, "", 0, 99);
             Banco.Executa("insert into TAB_PRODUTOS (CODIGO, QTE_ESTOQUE) values ('789', 10)");
             Banco.Executa("insert into TAB_LOG_VENDA_CAIXA (SEQUENCIAL, DATA, CANCELADO) values (5, current_date, 0)");
             Banco.Executa("insert into TAB_LOG_VENDA_PRODUTOS (SEQUENCIAL, CODIGO, QTE, DATA, ITEM_CANCELADO) values (5, '789', 2, current_date, 0)");
@@ -112,7 +115,11 @@ namespace quaroNix.Tests
                 Tela.Mensagem("sem o respectivo PROTOCOLO"),
                 Tela.Em<Form_Controle_SAT_30min>(f => Celula(f, "Cancelar", 0)),
                 Servidor(5, "SAT_DANFE_GERADO = 1"),
-                Tela.Em<Form_Controle_SAT_30min>(f => f.BeginInvoke((Action)f.Close)));
+                Tela.Em<Form_Controle_SAT_30min>(f => { antes = Banco.Conexoes(); Celula(f, "EXCLUIR_ERR", 0, "DATAGRID_FALHA"); }),
+                Tela.Mensagem("DESEJA MESMO APAGAR O REGISTRO DE VENDA PENDENTE"),
+                Tela.Em<Form_Controle_SAT_30min>(f => { depois = Banco.Conexoes(); f.BeginInvoke((Action)f.Close); }));
+            Assert.Equal(antes, depois);
+            Assert.Equal(0, Convert.ToInt32(Banco.Valor("select count(*) from DANFE_NFCE_SAT where SEQUENCIAL_CONTA = 9")));
             Assert.Equal(2, Convert.ToInt32(Banco.Valor("select SAT_COMANDO from DANFE_NFCE_SAT where SEQUENCIAL_CONTA = 5")));
             Assert.Equal(1, Convert.ToInt32(Banco.Valor("select SAT_COMANDO from DANFE_NFCE_SAT where SEQUENCIAL_CONTA = 6")));
             Assert.Equal(1, Convert.ToInt32(Banco.Valor("select CANCELADO from TAB_LOG_VENDA_CAIXA")));
