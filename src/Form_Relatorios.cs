@@ -454,9 +454,8 @@ namespace quaroNix
                         rpt.Parameters["DATA_FECHAMENTO_FINAL"].Value = (data_final.SelectionRange.Start.Date).ToShortDateString();
                         rpt.Parameters["MENSAGEM_1"].Value = (Variaveis_Globais.MENSAGEM_1).ToString();
                         rpt.Parameters["DESCONTOS"].Value = (TOTAL_DESCONTOS).ToString("N2");
-                        // Net = item totals − sale discounts − item discounts. For example, 200.00
-                        // − 10.00 − 4.00 prints 186.00.
-                        rpt.Parameters["LIQUIDO"].Value = (TOTAL_LIQUIDO - TOTAL_DESCONTOS - TOTAL_DCTO_SEM_PROD).ToString("N2");
+                        // Net = item totals, already net of item discounts, − sale discounts.
+                        rpt.Parameters["LIQUIDO"].Value = (TOTAL_LIQUIDO - TOTAL_DESCONTOS).ToString("N2");
                         DevExpress.Xpf.Printing.DocumentPreviewWindow mdi = new DevExpress.Xpf.Printing.DocumentPreviewWindow();
 
                         mdi.PreviewControl.DocumentSource = rpt;
@@ -592,7 +591,7 @@ namespace quaroNix
                         rpt.Parameters["DATA_FECHAMENTO_FINAL"].Value = (data_final.SelectionRange.Start.Date).ToShortDateString();
                         rpt.Parameters["MENSAGEM_1"].Value = (Variaveis_Globais.MENSAGEM_1).ToString();
                         rpt.Parameters["DESCONTOS"].Value = (TOTAL_DESCONTOS).ToString("N2");
-                        rpt.Parameters["LIQUIDO"].Value = (TOTAL_LIQUIDO - TOTAL_DESCONTOS - TOTAL_DCTO_SEM_PROD).ToString("N2");
+                        rpt.Parameters["LIQUIDO"].Value = (TOTAL_LIQUIDO - TOTAL_DESCONTOS).ToString("N2");
                         DevExpress.Xpf.Printing.DocumentPreviewWindow mdi = new DevExpress.Xpf.Printing.DocumentPreviewWindow();
 
                         mdi.PreviewControl.DocumentSource = rpt;
