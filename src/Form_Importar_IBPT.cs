@@ -101,9 +101,10 @@ namespace quaroNix
             while (!sr.EndOfStream)
             {
                 string[] rows = sr.ReadLine().Split(';');
+                // A blank line or a row with fewer fields than the header is skipped. Extra fields
+                // are ignored.
+                if (rows.Length < headers.Length) continue;
                 DataRow dr = dt.NewRow();
-                // Every row must have at least as many fields as the header, or indexing rows[i]
-                // throws. Extra fields are ignored.
                 for (int i = 0; i < headers.Length; i++)
                 {
                     dr[i] = rows[i];

@@ -234,18 +234,14 @@ namespace quaroNix.Tests
         }
 
         [Fact]
-        public void Impostos_IBPT_somados_por_NCM_e_linha_curta_recusada()
+        public void Impostos_IBPT_somados_por_NCM_e_linhas_curtas_ignoradas()
         {
-            bool vazio = false;
-            File.WriteAllText("ibpt.csv", "codigo;ex;tipo;descricao;nacionalfederal;importadosfederal;estadual;municipal\n0101.21.00;;0;CAVALOS;4,20;0,00;18,00;0,00\n");
-            File.WriteAllText("errado.csv", "codigo;ex;tipo;descricao;nacionalfederal;importadosfederal;estadual;municipal\n0101.21.00;4,20\n");
+            File.WriteAllText("ibpt.csv", "codigo;ex;tipo;descricao;nacionalfederal;importadosfederal;estadual;municipal\n0101.21.00;4,20\n0101.21.00;;0;CAVALOS;4,20;0,00;18,00;0,00\n\n");
             string dir = Environment.CurrentDirectory;
             Tela.Roda(() => Tela.Menu(Tela.Principal(), "importarImpostosPlanilhaIBPTToolStripMenuItem"),
-                Tela.Em<Form_Importar_IBPT>(f => Tela.Botao(f, "butt_abrir")), Arquivo(Path.Combine(dir, "errado.csv")),
-                Tela.Em<Form_Importar_IBPT>(f => { vazio = ((DataGridView)Tela.Campo(f, "dataGridView1")).DataSource == null; Tela.Botao(f, "butt_abrir"); }), Arquivo(Path.Combine(dir, "ibpt.csv")),
+                Tela.Em<Form_Importar_IBPT>(f => Tela.Botao(f, "butt_abrir")), Arquivo(Path.Combine(dir, "ibpt.csv")),
                 Tela.Em<Form_Importar_IBPT>(f => Tela.Botao(f, "butt_guardar_IBPT")),
                 Sai<Form_Importar_IBPT>());
-            Assert.True(vazio);
             Assert.Equal(1, Convert.ToInt32(Banco.Valor("select count(*) from TAB_IBPT")));
             Assert.Equal(22.2m, Convert.ToDecimal(Banco.Valor("select IMPOSTO from TAB_IBPT where NCM = 1012100")));
         }
