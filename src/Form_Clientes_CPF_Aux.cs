@@ -363,6 +363,8 @@ namespace quaroNix
                 {
                     MessageBox.Show(Error.ToString());
                     transaction.Rollback();
+                    conn.Close();
+                    return;
                 }
 
             }
@@ -403,6 +405,8 @@ namespace quaroNix
                 {
                     MessageBox.Show(Error.ToString());
                     transaction.Rollback();
+                    conn.Close();
+                    return;
                 }
             }
 
