@@ -119,8 +119,7 @@ namespace quaroNix
             }
             catch (Exception ex)
             {
-                // A failed upload returns without changing lbl_info, so the label still shows the
-                // "Enviando" text of the table that failed.
+                lbl_info.Text = "Erro ao enviar tabela ISSQN: " + ex.Message;
                 return;
             }
 
@@ -152,6 +151,7 @@ namespace quaroNix
             }
             catch (Exception ex)
             {
+                lbl_info.Text = "Erro ao enviar tabela ORIGEM: " + ex.Message;
                 return;
             }
 
@@ -183,6 +183,7 @@ namespace quaroNix
             }
             catch (Exception ex)
             {
+                lbl_info.Text = "Erro ao enviar tabela COFINS SIMPLES: " + ex.Message;
                 return;
             }
 
@@ -215,6 +216,7 @@ namespace quaroNix
             }
             catch (Exception ex)
             {
+                lbl_info.Text = "Erro ao enviar tabela COFINS: " + ex.Message;
                 return;
             }
 
@@ -245,6 +247,7 @@ namespace quaroNix
             }
             catch (Exception ex)
             {
+                lbl_info.Text = "Erro ao enviar tabela PIS SIMPLES: " + ex.Message;
                 return;
             }
 
@@ -273,6 +276,7 @@ namespace quaroNix
             }
             catch (Exception ex)
             {
+                lbl_info.Text = "Erro ao enviar tabela PIS NORMAL: " + ex.Message;
                 return;
             }
 
@@ -311,6 +315,7 @@ namespace quaroNix
             }
             catch (Exception ex)
             {
+                lbl_info.Text = "Erro ao enviar tabela LISTA_SIT_TRIBUTARIA_INOTAS_SIMPLES_SAT: " + ex.Message;
                 return;
             }
 
@@ -342,6 +347,7 @@ namespace quaroNix
             }
             catch (Exception ex)
             {
+                lbl_info.Text = "Erro ao enviar tabela LISTA_SIT_TRIBUTARIA_INOTAS_SIMPLES_NFCe: " + ex.Message;
                 return;
             }
 
@@ -373,6 +379,7 @@ namespace quaroNix
             }
             catch (Exception ex)
             {
+                lbl_info.Text = "Erro ao enviar tabela LISTA_SIT_TRIBUTARIA_INOTAS_SIMPLES_NFE: " + ex.Message;
                 return;
             }
 
@@ -404,6 +411,7 @@ namespace quaroNix
             }
             catch (Exception ex)
             {
+                lbl_info.Text = "Erro ao enviar tabela LISTA_SIT_TRIBUTARIA_INOTAS_NORMAL_SAT: " + ex.Message;
                 return;
             }
 
@@ -435,6 +443,7 @@ namespace quaroNix
             }
             catch (Exception ex)
             {
+                lbl_info.Text = "Erro ao enviar tabela LISTA_SIT_TRIBUTARIA_INOTAS_NORMAL_NFCe: " + ex.Message;
                 return;
             }
 
@@ -467,6 +476,7 @@ namespace quaroNix
             }
             catch (Exception ex)
             {
+                lbl_info.Text = "Erro ao enviar tabela LISTA_SIT_TRIBUTARIA_INOTAS_NORMAL_NFE: " + ex.Message;
                 return;
             }
             // Reached only when all nine inserts returned true.
