@@ -3787,19 +3787,15 @@ namespace quaroNix.Helpers
         #endregion ====================================================================================================================
 
         #region ============= TABELA DE LISTA_COFINS ==================================================================================        
-        public async Task<List<TAB_TAMANHOS>> GetAllLISTA_COFINS()
+        public async Task<List<LISTA_COFINS>> GetAllLISTA_COFINS()
         {
             // Rest Api
             //
             string uri = string.Empty;
             uri = "http://fiscal-api.example/GetAllLISTA_COFINS";
 
-            TAB_TAMANHOS s = new TAB_TAMANHOS();
-            List<TAB_TAMANHOS> LstTamanhos = new List<TAB_TAMANHOS>();
-            s.IDENTIFICADOR = AUTORIZADO.CPF_CNPJ;
-            s.NUMERO_LOJA = LOJA_SELECIONADA;
-
-            var conteudo = new StringContent(JsonConvert.SerializeObject(s,
+            List<LISTA_COFINS> LstCofins = new List<LISTA_COFINS>();
+            var conteudo = new StringContent(JsonConvert.SerializeObject(null,
                                                                     Formatting.Indented,
                                                                     new JsonSerializerSettings
                                                                     {
@@ -3810,14 +3806,14 @@ namespace quaroNix.Helpers
             if (resposta.IsSuccessStatusCode)
             {
                 var recebe = resposta.Content.ReadAsStringAsync();
-                LstTamanhos = JsonConvert.DeserializeObject<List<TAB_TAMANHOS>>(recebe.Result);
+                LstCofins = JsonConvert.DeserializeObject<List<LISTA_COFINS>>(recebe.Result);
             }
             else
             {
                 await resposta.Content.ReadAsStringAsync().ConfigureAwait(true);
             }
 
-            return LstTamanhos;
+            return LstCofins;
         }
         public async Task<bool> InsertLISTA_COFINS(List<LISTA_COFINS> ListValue)
         {
