@@ -637,7 +637,8 @@ namespace quaroNix
                 Form_Senha.ShowDialog();
                 if (Variaveis_Globais.PEGUEI_SENHA_MESTRE == false) return;
             }
-            Form_Cadastra_Cor f = new Form_Cadastra_Cor();
+            // The header messages are edited in this PDV's parameters screen.
+            Form_Parametros_NF f = new Form_Parametros_NF(Variaveis_Globais.NUMERO_PDV);
             f.ShowDialog();
             f.BringToFront();
             f.Dispose();
